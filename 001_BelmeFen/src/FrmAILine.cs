@@ -10,6 +10,7 @@ using JYModel;
 using JYModbus;
 using SolnoVik.Sys;
 using EquipDriver;
+using SolnoVik;
 
 namespace BelmeFen
 {

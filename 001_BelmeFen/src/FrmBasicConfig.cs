@@ -146,7 +146,7 @@ namespace BelmeFen
         private void btnReadBaud_Click(object sender, EventArgs e)
         {
             // Register 1011 with count 3 covers the three 16-bit words of the 6-byte block.
-            CModbusReg modbusreg = new CModbusReg(254, CModbusCode.read, 1011, 3, null);
+            CModbusReg modbusreg = new CModbusReg(254, CModbusCode.read, 1011, 3, (byte[])null);
             CEquipServer.equipinfo.AddModebusReg(modbusreg);
             CSysDelegateEvent.ShowDebugInfo(string.Format("开始读取波特率"));
         }

@@ -291,10 +291,16 @@ namespace JYRF
 
         public string GetAirtime(int sndlen)
         {
+            int paylen;
+            double ms = AirtimeMs(sndlen, out paylen);
+            return "[ " + paylen + "B ]  " + ms.ToString("F0") + "ms";
+        }
+        protected double AirtimeMs(int sndlen, out int paylen)
+        {
             int pklen = sndlen + 5;
             // The payload is rounded up to a multiple of 8 plus 2. Example: sndlen 10 gives pklen
             // 15 and paylen 18.
-            int paylen = 2 + (((pklen - 2) + 7) >> 3 << 3);
+            paylen = 2 + (((pklen - 2) + 7) >> 3 << 3);
             int spreadfactor = SpreadingFactor[0];
             int bw = SignalBw[0] + 6;
             int fixlen = 0;
@@ -313,7 +319,7 @@ namespace JYRF
             // Time = (12.25 preamble symbols + payload symbols) * 2^SF / bandwidth. SignalBw is
             // masked to 0..3 so the table lookup stays in range.
             double timepacket1 = (12.25 + paylen1) * (1 << spreadfactor) / ibw[SignalBw[0] & 3];
-            return "[ " + paylen + "B ]  " + (timepacket1 * 1000).ToString("F0") + "ms";
+            return timepacket1 * 1000;
         }
         public string GetSerialtime(int sendlen)
         {
