@@ -88,7 +88,7 @@ namespace BelmeFen
             CEquipDelegateEvent.MBInfoThread += new CEquipDelegateEvent.MBInfoDelegate(MBInfoRcv);
 
             //登录用户不是厂家 不能更改测试速率和生产日期 绑定地址
-            if (Sys.LoginUser.RegFlag == 1)
+            if (SolnoVik.Sys.LoginUser.RegFlag == 1)
             {
                 panelProduct.Visible = true;
             }
