@@ -15,6 +15,9 @@ namespace Tests
             Assert.All(ls, r => { Assert.Equal(CModbusCode.READ_HOLDING, r.code); Assert.Equal(0xFE, r.slave); Assert.Null(r.vbyte); });
             Assert.Equal(2, CModbusApp.ReadHoldings(0, 60, 30).Count);
             Assert.Empty(CModbusApp.ReadHoldings(0, 0, 30));
+            // one byte counts the data: 125 registers a read, 123 a write, whatever the stack
+            Assert.Equal(new[] { 125, 75 }, CModbusApp.ReadHoldings(0, 200, 200).ConvertAll(r => r.regnum));
+            Assert.Equal(new[] { 123, 77 }, CModbusApp.WriteRegs(0, 200, new short[200], 250).ConvertAll(r => r.regnum));
         }
 
         [Fact]

@@ -92,10 +92,10 @@ namespace BelmeFen
 				this.txtAI_H.Text = cAIConfigMode.aiH.ToString();
 				this.txtAO_L.Text = cAIConfigMode.aoL.ToString();
 				this.txtAO_H.Text = cAIConfigMode.aoH.ToString();
-				// The rule is set before the rule type because a type change refills cbxC1. The
-				// handler keeps this index if it still fits the new list.
-				this.cbxC1.SelectedIndex = cAIConfigMode.rule;
+				// The rule type is set first because a type change refills cbxC1; the rule is then
+				// picked from the new list.
 				this.cbxT1.SelectedIndex = cAIConfigMode.ruletype;
+				this.cbxC1.SelectedIndex = cAIConfigMode.rule;
 				// This unpacks the same layout. holdtime must stay below 256 so that the unit
 				// index is 0 to 3.
 				this.cbxSecMode.SelectedIndex = cAIConfigMode.holdtime >> 6;

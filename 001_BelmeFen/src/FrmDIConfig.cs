@@ -27,6 +27,7 @@ namespace BelmeFen
             txtHold = AddNum(line, "txtHold", "保持时间x0.01秒", 60);
             txtUnhold = AddNum(line, "txtUnhold", "退出时间x0.01秒", 60);
             AddEditor(uiOpr);
+            panelEdit.Height = 130;
         }
 
         protected override IList Rules

@@ -25,6 +25,7 @@ namespace BelmeFen
             txtAddr = AddNum(line, "txtAddr", "表地址(12位十六进制)", 110);
             txtReg = AddNum(line, "txtReg", "数据标识(8位十六进制)", 80);
             txtMStart = AddNum(line, "txtMStart", "主机寄存器", 60);
+            panelEdit.Height = 80;
         }
 
         protected override IList Rules

@@ -27,6 +27,7 @@ namespace BelmeFen
             txtRegNum = AddNum(line, "txtRegNum", "数量");
             txtSStart = AddNum(line, "txtSStart", "从机寄存器", 60);
             txtMStart = AddNum(line, "txtMStart", "主机寄存器", 60);
+            panelEdit.Height = 110;
         }
 
         protected override IList Rules

@@ -443,6 +443,7 @@ namespace BelmeFen
             base.Controls.Add(this.GridMain);
             base.Controls.Add(this.panelEdit);
             base.Controls.Add(this.panelTop);
+            base.FormBorderStyle = FormBorderStyle.None;
             base.Name = "FrmRuleConfigBase";
             base.Load += new EventHandler(this.FrmRuleConfigBase_Load);
             base.FormClosing += new FormClosingEventHandler(this.FrmRuleConfigBase_FormClosing);

@@ -38,7 +38,7 @@ namespace BelmeFen
             AddEditor(ui6);
             AddEditor(ui7);
             AddEditor(uiOpr);
-            panelEdit.Height = 420;
+            panelEdit.Height = 380;
             cbxMode.SelectedIndexChanged += new EventHandler(cbxMode_SelectedIndexChanged);
             cbxMode_SelectedIndexChanged(null, null);
             // CUISceneMode7 在 Load 里填下拉框，值在其后设

@@ -105,8 +105,18 @@ namespace EquipDriver
         /// <summary>
         /// 队列空时按 equipai / equippt 的 rqmode 轮询；队列有新请求时让出
         /// </summary>
+        static string polledmode = "|";
+
         static bool Poll(CLink link, int id)
         {
+            string mode = equipinfo.equipai.rqmode + "|" + equipinfo.equippt.rqmode;
+            if (mode != polledmode)
+            {
+                polledmode = mode;
+                // 页面在读取设备信息之后才加载时，切换到该页面也要按通道数建表
+                if (mode != "|" && equipinfo.equipai.AINum > 0)
+                    CSysDelegateEvent.SysChangeThread?.Invoke("ainum", equipinfo.equipai.AINum);
+            }
             List<CModbusReg> ai = equipinfo.equipai.GetRqInfo(equipinfo.equipai.rqmode);
             List<CModbusReg> pt = equipinfo.equippt.GetRqInfo(equipinfo.equippt.rqmode);
             foreach (CModbusReg mreg in ai)

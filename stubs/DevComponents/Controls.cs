@@ -5,9 +5,13 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
 {
-    /// <summary>A plain ComboBox. DrawMode and DisplayMember are kept but not passed on, so items always paint.</summary>
+    /// <summary>
+    /// A plain ComboBox that picks from its list (under Mono an editable one can show a picked text with
+    /// SelectedIndex -1). DrawMode and DisplayMember are kept but not passed on, so items always paint.
+    /// </summary>
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx() { base.DropDownStyle = ComboBoxStyle.DropDownList; }
         public eDotNetBarStyle Style { get; set; }
         public new DrawMode DrawMode { get; set; }
         public new string DisplayMember { get; set; }
