@@ -19,6 +19,15 @@ namespace BelmeFen
         }
 
         /// <summary>
+        /// Shows a packed time: unit index in bits 7-6, count 0-63 in bits 5-0.
+        /// </summary>
+        public static void SetLogicTime(ComboBoxEx cbx, TextBoxX txt, int time)
+        {
+            cbx.SelectedIndex = time >> 6;
+            txt.Text = (time & 0x3F).ToString();
+        }
+
+        /// <summary>
         /// count names numbered from start, e.g. ("AO", 1, 3) gives AO1, AO2, AO3.
         /// </summary>
         public static string[] GetChannelName(string prefix, int start, int count, string suffix = "")

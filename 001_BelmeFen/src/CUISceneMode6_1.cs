@@ -65,16 +65,11 @@ namespace BelmeFen
                 this.cbxC1.SelectedIndex = cls.rule;
                 this.chkdir.Checked = cls.ruletypedir != 0;
                 this.chkcycle.Checked = cls.rulecycle != 0;
-                // Packed times: unit index in bits 7-6, count 0-63 in bits 5-0.
-                this.cbxSecMode.SelectedIndex = cls.holdtime >> 6;
-                this.txtholdtime.Text = (cls.holdtime & 0x3F).ToString();
+                CUIBasicFunc.SetLogicTime(this.cbxSecMode, this.txtholdtime, cls.holdtime);
                 this.txtcnt.Text = cls.cycle_cnt.ToString();
-                this.cbxWaitMode.SelectedIndex = cls.time_wait >> 6;
-                this.txtwait.Text = (cls.time_wait & 0x3F).ToString();
-                this.cbxOpenMode.SelectedIndex = cls.time_open >> 6;
-                this.txtopen.Text = (cls.time_open & 0x3F).ToString();
-                this.cbxCloseMode.SelectedIndex = cls.time_close >> 6;
-                this.txtclose.Text = (cls.time_close & 0x3F).ToString();
+                CUIBasicFunc.SetLogicTime(this.cbxWaitMode, this.txtwait, cls.time_wait);
+                CUIBasicFunc.SetLogicTime(this.cbxOpenMode, this.txtopen, cls.time_open);
+                CUIBasicFunc.SetLogicTime(this.cbxCloseMode, this.txtclose, cls.time_close);
                 this.txtchannels.Text = JYModel.CLogicParam.GetSelChannels2(cls.channels).Trim();
             }
         }

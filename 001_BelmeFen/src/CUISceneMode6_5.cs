@@ -46,11 +46,8 @@ namespace BelmeFen
                 // The rule type refills cbxC1, so it is set first.
                 this.cbxTT1.SelectedIndex = cls.ruletype;
                 this.cbxC1.SelectedIndex = cls.rule;
-                // Packed times: unit index in bits 7-6, count 0-63 in bits 5-0.
-                this.cbxSecMode.SelectedIndex = cls.holdtime >> 6;
-                this.txtholdtime.Text = (cls.holdtime & 0x3F).ToString();
-                this.cbxOpenMode.SelectedIndex = cls.time_open >> 6;
-                this.txtopen.Text = (cls.time_open & 0x3F).ToString();
+                CUIBasicFunc.SetLogicTime(this.cbxSecMode, this.txtholdtime, cls.holdtime);
+                CUIBasicFunc.SetLogicTime(this.cbxOpenMode, this.txtopen, cls.time_open);
                 this.txtchannels.Text = JYModel.CLogicParam.GetSelChannels2(cls.channels).Trim();
             }
         }

@@ -44,9 +44,7 @@ namespace BelmeFen
                 // The rule type refills cbxC1, so it is set first.
                 this.cbxTT1.SelectedIndex = cls.ruletype;
                 this.cbxC1.SelectedIndex = cls.rule;
-                // Packed times: unit index in bits 7-6, count 0-63 in bits 5-0.
-                this.cbxSecMode.SelectedIndex = cls.holdtime >> 6;
-                this.txtholdtime.Text = (cls.holdtime & 0x3F).ToString();
+                CUIBasicFunc.SetLogicTime(this.cbxSecMode, this.txtholdtime, cls.holdtime);
                 this.txtopenchannels.Text = JYModel.CLogicParam.GetSelChannels2(cls.openchannels).Trim();
                 this.txtclosechannels.Text = JYModel.CLogicParam.GetSelChannels2(cls.closechannels).Trim();
             }

@@ -250,7 +250,6 @@ namespace BelmeFen
         private DevComponents.DotNetBar.LabelX labelX2;
         private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.LabelX lblStatus;
-        private DevComponents.DotNetBar.SuperGrid.SuperGridControl GridMain;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colindex;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colori;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colline;

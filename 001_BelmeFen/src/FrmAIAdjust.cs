@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using SolnoVik.Util;
 using JYModbus;
@@ -16,83 +15,40 @@ namespace BelmeFen
     /// 校准表 adjust_addr(300) 每通道 14 个寄存器：低点原码、高点原码、低点值、高点值（int32，高字在前），之后 3 个 float。
     /// 校准一个点写该通道前 8 个寄存器：该点的原码 = 当前 adc_ori，该点的值 = 实测值，另一点取设备读回的 adjust1。
     /// </summary>
-    public partial class FrmAIAdjust : MetroForm
+    public partial class FrmAIAdjust : FrmChannelPage
     {
         public string[] strPoint = new string[] { "4mA", "20mA" };
         /// <summary>各校准点的理论值（与 adc_line 同单位）</summary>
         public int[] pointval = new int[] { 4000, 20000 };
-        public int screenindex = 4;
         public FrmAIAdjust()
         {
+            screenindex = 4;
+            write = "校准";
             InitializeComponent();
         }
 
         private void FrmAIAdjust_Load(object sender, EventArgs e)
         {
-            CSysDelegateEvent.SysChangeThread += new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.ADCInfoThread += new CEquipDelegateEvent.ADCInfoDelegate(ShowADC);
+            CEquipDelegateEvent.ADCInfoThread += new CEquipDelegateEvent.ADCInfoDelegate(ShowData);
             CEquipDelegateEvent.ParamInfoThread += new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
-
             CUIBasicFunc.ComboBoxExAppend(cbxPoint, 0, strPoint);
-            CUISuperGridControl.InitGridList(GridMain);
-            ((GridButtonXEditControl)this.GridMain.PrimaryGrid.Columns["colwrite"].EditControl).Click += new System.EventHandler(this.colwrite_Click);
-            ShowDataTabel();
+            PageLoad();
         }
 
         private void FrmAIAdjust_FormClosing(object sender, FormClosingEventArgs e)
         {
-            CSysDelegateEvent.SysChangeThread -= new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.ADCInfoThread -= new CEquipDelegateEvent.ADCInfoDelegate(ShowADC);
+            PageClose();
+            CEquipDelegateEvent.ADCInfoThread -= new CEquipDelegateEvent.ADCInfoDelegate(ShowData);
             CEquipDelegateEvent.ParamInfoThread -= new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
         }
 
-        private void ShowUI(string opr, int val)
+        protected override void ParamInfo(string opr, byte[] info)
         {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (opr == "ainum")
-                    ShowDataTabel();
-            }));
-        }
-
-        private void ShowADC()
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                UpdateDataTable();
-            }));
-        }
-
-        private void ShowParamInfo(string opr, byte[] info)
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                CEquipAI equipai = CEquipServer.equipinfo.equipai;
-                switch (opr)
-                {
-                    case "read_1009":
-                        if (info.Length == 2)
-                        {
-                            btnEnter.Text = (CMethord.bytetou16(info, 0) == 0xAA) ? "已进入校准模式" : "进入校准模式";
-                        }
-                        break;
-                    default:
-                        if (opr.StartsWith("write"))
-                        {
-                            int addr = Util.ToInt32(opr.Substring(6), 0);
-                            if (addr >= equipai.adjust_addr && addr < equipai.adjust_addr + equipai.AINum * 14)
-                            {
-                                CSysDelegateEvent.ShowDebugInfo("校准成功");
-                                System.Media.SystemSounds.Beep.Play();
-                            }
-                        }
-                        break;
-                }
-            }));
+            CEquipAI equipai = CEquipServer.equipinfo.equipai;
+            if (opr != "read_1009")
+                ShowWriteOK(opr, equipai.adjust_addr, equipai.AINum * 14, "校准成功");
+            else if (info.Length == 2)
+                btnEnter.Text = (CMethord.bytetou16(info, 0) == 0xAA) ? "已进入校准模式" : "进入校准模式";
         }
 
         private void EnterAdjust(bool isenter)
@@ -141,9 +97,8 @@ namespace BelmeFen
             return true;
         }
 
-        private void colwrite_Click(object sender, EventArgs e)
+        protected override void WriteChannel(int index)
         {
-            int index = Util.ToInt16((sender as GridButtonXEditControl).EditorCell.Tag, 0);
             if (AdjustChannel(index))
             {
                 lblStatus.Text = string.Format("开始校准第{0}通道", index + 1);
@@ -164,7 +119,7 @@ namespace BelmeFen
             CSysDelegateEvent.ShowDebugInfo(lblStatus.Text);
         }
 
-        void UpdateDataTable()
+        protected override void UpdateDataTable()
         {
             CEquipAI equipai = CEquipServer.equipinfo.equipai;
             int theory = pointval[cbxPoint.SelectedIndex];
@@ -179,21 +134,10 @@ namespace BelmeFen
             }
         }
 
-        void ShowDataTabel()
+        protected override void ShowDataTabel()
         {
-            CEquipAI equipai = CEquipServer.equipinfo.equipai;
             string[] strconfig = CEquipServer.equipinfo.aiinfo.param.aiparam.strParam;
-            GridMain.PrimaryGrid.Rows.Clear();
-            List<GridRow> rows = new List<GridRow>();
-            for (int i = 0; i < equipai.AINum && i < strconfig.Length; i++)
-            {
-                GridRow row = GridMain.PrimaryGrid.NewRow();
-                row["colindex"].Value = strconfig[i];
-                row["colwrite"].Value = "校准";
-                row["colwrite"].Tag = i;
-                rows.Add(row);
-            }
-            GridMain.PrimaryGrid.Rows.AddRange(rows);
+            NewRows(strconfig, Math.Min(CEquipServer.equipinfo.equipai.AINum, strconfig.Length));
         }
     }
 }

@@ -199,8 +199,8 @@ namespace BelmeFen
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "FrmPTAdjust";
             this.Text = "温度校准";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmPTAdjust_FormClosing);
-            this.Load += new System.EventHandler(this.FrmPTAdjust_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PTAdjust_FormClosing);
+            this.Load += new System.EventHandler(this.PTAdjust_Load);
             this.panelEx1.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -208,12 +208,8 @@ namespace BelmeFen
 
         #endregion
         private DevComponents.DotNetBar.PanelEx panelEx1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtRefTemp;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxPoint;
         private DevComponents.DotNetBar.LabelX labelX2;
         private DevComponents.DotNetBar.LabelX labelX1;
-        private DevComponents.DotNetBar.LabelX lblStatus;
-        private DevComponents.DotNetBar.SuperGrid.SuperGridControl GridMain;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colindex;
         private DevComponents.DotNetBar.SuperGrid.GridColumn collow;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colhigh;

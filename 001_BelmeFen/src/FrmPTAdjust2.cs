@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid;
-using SolnoVik.Util;
 using JYModbus;
 using SolnoVik.Sys;
 using EquipDriver;
@@ -15,77 +11,12 @@ namespace BelmeFen
     /// 一次写整张校准表（pt_adjust_addr 起 PTNum*4 个寄存器）：通过判定的通道在所选点写入当前原码，
     /// 其余位置写回设备读到的 adjust。
     /// </summary>
-    public partial class FrmPTAdjust2 : MetroForm
+    public partial class FrmPTAdjust2 : FrmPTAdjustPage
     {
-        public string[] strPoint = new string[] { "低点", "高点" };
-        public string[] strPointTemp = new string[] { "0", "100" };
-        public int screenindex = 9;
         public FrmPTAdjust2()
         {
+            screenindex = 9;
             InitializeComponent();
-        }
-
-        private void FrmPTAdjust2_Load(object sender, EventArgs e)
-        {
-            CSysDelegateEvent.SysChangeThread += new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.PTInfoThread += new CEquipDelegateEvent.PTInfoDelegate(ShowPT);
-            CEquipDelegateEvent.PTAdjustInfoThread += new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowPT);
-            CEquipDelegateEvent.ParamInfoThread += new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
-
-            CUIBasicFunc.ComboBoxExAppend(cbxPoint, 0, strPoint);
-            CUISuperGridControl.InitGridList(GridMain);
-            ShowDataTabel();
-        }
-
-        private void FrmPTAdjust2_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            CSysDelegateEvent.SysChangeThread -= new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.PTInfoThread -= new CEquipDelegateEvent.PTInfoDelegate(ShowPT);
-            CEquipDelegateEvent.PTAdjustInfoThread -= new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowPT);
-            CEquipDelegateEvent.ParamInfoThread -= new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
-        }
-
-        private void ShowUI(string opr, int val)
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (opr == "ainum")
-                    ShowDataTabel();
-            }));
-        }
-
-        private void ShowPT()
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                UpdateDataTable();
-            }));
-        }
-
-        private void ShowParamInfo(string opr, byte[] info)
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                CEquipPT equippt = CEquipServer.equipinfo.equippt;
-                if (opr.StartsWith("write"))
-                {
-                    int addr = Util.ToInt32(opr.Substring(6), 0);
-                    if (addr >= equippt.pt_adjust_addr && addr < equippt.pt_adjust_addr + equippt.PTNum * 4)
-                    {
-                        CSysDelegateEvent.ShowDebugInfo("校准成功");
-                        System.Media.SystemSounds.Beep.Play();
-                    }
-                }
-            }));
-        }
-
-        private void cbxPoint_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            txtRefTemp.Text = strPointTemp[cbxPoint.SelectedIndex];
         }
 
         /// <summary>
@@ -126,36 +57,6 @@ namespace BelmeFen
             lblStatus.Text = string.Format("开始校准{0}{1}（参考温度{2}℃）", string.Join("、", ok), strPoint[point], txtRefTemp.Text)
                 + (strfail != "" ? "；" + strfail : "");
             CSysDelegateEvent.ShowDebugInfo(lblStatus.Text);
-        }
-
-        void UpdateDataTable()
-        {
-            CEquipPT equippt = CEquipServer.equipinfo.equippt;
-            int point = cbxPoint.SelectedIndex;
-            for (int i = 0; i < equippt.PTNum && i < GridMain.PrimaryGrid.Rows.Count; i++)
-            {
-                GridRow gr = GridMain.PrimaryGrid.Rows[i] as GridRow;
-                gr["collow"].Value = equippt.adjust[2 * i];
-                gr["colhigh"].Value = equippt.adjust[2 * i + 1];
-                gr["colori"].Value = equippt.pt_ori[i];
-                gr["colreal"].Value = equippt.pt_real[i].ToString("F2");
-                gr["colref"].Value = txtRefTemp.Text;
-                CUISuperGridControl.ShowPTColorRow(gr, "colori", equippt.pt_ori[i], equippt.adjust[2 * i + point]);
-            }
-        }
-
-        void ShowDataTabel()
-        {
-            string[] names = CUIBasicFunc.GetChannelName("通道", 1, CEquipServer.equipinfo.equippt.PTNum);
-            GridMain.PrimaryGrid.Rows.Clear();
-            List<GridRow> rows = new List<GridRow>();
-            for (int i = 0; i < names.Length; i++)
-            {
-                GridRow row = GridMain.PrimaryGrid.NewRow();
-                row["colindex"].Value = names[i];
-                rows.Add(row);
-            }
-            GridMain.PrimaryGrid.Rows.AddRange(rows);
         }
     }
 }

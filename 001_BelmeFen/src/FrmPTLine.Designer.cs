@@ -153,7 +153,6 @@ namespace BelmeFen
         private DevComponents.DotNetBar.ButtonX btnWriteAll;
         private DevComponents.DotNetBar.Controls.TextBoxX txtline;
         private DevComponents.DotNetBar.LabelX labelX3;
-        private DevComponents.DotNetBar.SuperGrid.SuperGridControl GridMain;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colindex;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colval;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colline;

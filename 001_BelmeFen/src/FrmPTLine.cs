@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
-using SolnoVik.Util;
 using JYModbus;
 using SolnoVik.Sys;
 using EquipDriver;
@@ -13,75 +11,45 @@ namespace BelmeFen
     /// <summary>
     /// 描述：pt100导线内阻补偿，每通道 1 个寄存器，单位 0.01Ω
     /// </summary>
-    public partial class FrmPTLine : MetroForm
+    public partial class FrmPTLine : FrmChannelPage
     {
-        public int screenindex = 7;
         public FrmPTLine()
         {
+            screenindex = 7;
+            write = "配置";
             InitializeComponent();
         }
 
         private void FrmPTLine_Load(object sender, EventArgs e)
         {
-            CSysDelegateEvent.SysChangeThread += new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.PTAdjustInfoThread += new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowPTLine);
+            CEquipDelegateEvent.PTAdjustInfoThread += new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowData);
             CEquipDelegateEvent.ParamInfoThread += new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
-
-            CUISuperGridControl.InitGridList(GridMain);
-            ((GridButtonXEditControl)this.GridMain.PrimaryGrid.Columns["colwrite"].EditControl).Click += new System.EventHandler(this.colwrite_Click);
-            ShowDataTabel();
+            PageLoad();
         }
 
         private void FrmPTLine_FormClosing(object sender, FormClosingEventArgs e)
         {
-            CSysDelegateEvent.SysChangeThread -= new CSysDelegateEvent.SysChangeDelegate(ShowUI);
-            CEquipDelegateEvent.PTAdjustInfoThread -= new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowPTLine);
+            PageClose();
+            CEquipDelegateEvent.PTAdjustInfoThread -= new CEquipDelegateEvent.PTAdjustInfoDelegate(ShowData);
             CEquipDelegateEvent.ParamInfoThread -= new CEquipDelegateEvent.ParamInfoDelegate(ShowParamInfo);
         }
 
-        private void ShowUI(string opr, int val)
-        {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (opr == "ainum")
-                    ShowDataTabel();
-            }));
-        }
-
         // 收到补偿值,刷新温度和补偿
-        private void ShowPTLine()
+        protected override void UpdateDataTable()
         {
-            base.Invoke(new EventHandler(delegate
+            CEquipPT equippt = CEquipServer.equipinfo.equippt;
+            for (int i = 0; i < equippt.PTNum; i++)
             {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                CEquipPT equippt = CEquipServer.equipinfo.equippt;
-                for (int i = 0; i < equippt.PTNum; i++)
-                {
-                    GridRow gr = GridMain.PrimaryGrid.Rows[i] as GridRow;
-                    gr["colval"].Value = equippt.pt_real[i];
-                    gr["colline"].Value = (equippt.pt_line[i] / 100.0).ToString("F2");
-                }
-            }));
+                GridRow gr = GridMain.PrimaryGrid.Rows[i] as GridRow;
+                gr["colval"].Value = equippt.pt_real[i];
+                gr["colline"].Value = (equippt.pt_line[i] / 100.0).ToString("F2");
+            }
         }
 
-        private void ShowParamInfo(string opr, byte[] info)
+        protected override void ParamInfo(string opr, byte[] info)
         {
-            base.Invoke(new EventHandler(delegate
-            {
-                if (CSysScreen.screen != CSysScreen.strscreen[screenindex])
-                    return;
-                CEquipPT equippt = CEquipServer.equipinfo.equippt;
-                if (opr.StartsWith("write"))
-                {
-                    int addr = Util.ToInt32(opr.Substring(6), 0);
-                    if (addr >= equippt.pt_line_addr && addr < equippt.pt_line_addr + equippt.PTNum)
-                    {
-                        CSysDelegateEvent.ShowDebugInfo("配置成功");
-                        System.Media.SystemSounds.Beep.Play();
-                    }
-                }
-            }));
+            CEquipPT equippt = CEquipServer.equipinfo.equippt;
+            ShowWriteOK(opr, equippt.pt_line_addr, equippt.PTNum, "配置成功");
         }
 
         /// <summary>
@@ -109,9 +77,8 @@ namespace BelmeFen
             CSysDelegateEvent.ShowDebugInfo("开始配置所有通道");
         }
 
-        private void colwrite_Click(object sender, EventArgs e)
+        protected override void WriteChannel(int index)
         {
-            int index = Util.ToInt16((sender as GridButtonXEditControl).EditorCell.Tag, 0);
             CEquipPT equippt = CEquipServer.equipinfo.equippt;
             if (index < 0 || index >= equippt.PTNum)
                 return;
@@ -123,23 +90,10 @@ namespace BelmeFen
         }
 
         // 通道数改变：重建表格行
-        void ShowDataTabel()
+        protected override void ShowDataTabel()
         {
             int count = CEquipServer.equipinfo.equippt.PTNum;
-            string[] strconfig = CUIBasicFunc.GetChannelName("PT", 1, count);
-            GridMain.PrimaryGrid.Rows.Clear();
-            List<GridRow> rows = new List<GridRow>();
-            for (int i = 0; i < count; i++)
-            {
-                GridRow row = GridMain.PrimaryGrid.NewRow();
-                row["colindex"].Value = strconfig[i];
-                row["colval"].Value = "";
-                row["colline"].Value = "";
-                row["colwrite"].Value = "配置";
-                row["colwrite"].Tag = i;
-                rows.Add(row);
-            }
-            GridMain.PrimaryGrid.Rows.AddRange(rows);
+            NewRows(CUIBasicFunc.GetChannelName("PT", 1, count), count, "colval", "colline");
         }
     }
 }

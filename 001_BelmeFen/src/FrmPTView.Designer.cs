@@ -114,9 +114,7 @@ namespace BelmeFen
         #endregion
         private DevComponents.DotNetBar.PanelEx panelEx1;
         private DevComponents.DotNetBar.ButtonX btnProperty;
-        private DevComponents.DotNetBar.SuperGrid.SuperGridControl GridMain;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colindex;
         private DevComponents.DotNetBar.SuperGrid.GridColumn colval;
-        private ZedGraph.ZedGraphControl zedGraphMain;
     }
 }
