@@ -5,7 +5,7 @@ using SolnoVik;
 namespace EquipDriver
 {
     /// <summary>
-    /// PT100 设备，按 CEquipHgs 的方式请求和解析（寄存器块见 CONTRACT "PT blocks"）
+    /// PT100 设备，按 CEquipHgs 的方式请求和解析（寄存器块见 README 设备替身一节）
     /// </summary>
     public class CEquipPT
     {

@@ -1,5 +1,5 @@
 // Stand-in for our controllers and the LoRa radio module (with a few remote nodes), written from
-// the frames this project sends (CRFBytes/CRFMsg, CMBRTU, FrmDAM, CEquipHgs) and /work/shared/CONTRACT.md.
+// the frames this project sends (CRFBytes/CRFMsg, CMBRTU, FrmDAM, CEquipHgs); its register map is in the README.
 // It frames its replies itself and references no project assembly. Usage: DeviceSim [port=5020] [devices.txt]
 using System;
 using System.Collections.Generic;
