@@ -62,9 +62,17 @@ namespace EquipDriver
             return ListNode.Find(x => x.GetUNID() == unid);
         }
 
+        /// <summary>
+        /// 按 GetUNID() 的 "area_channel_addr" 查找
+        /// </summary>
+        internal CLoraNodeInfo SelectNode(int area, int channel, int addr)
+        {
+            return SelectNode(string.Format("{0}_{1}_{2}", area, channel, addr));
+        }
+
         CLoraNodeInfo GetNode(int area, int addr, int channel)
         {
-            CLoraNodeInfo node = SelectNode(string.Format("{0}_{1}_{2}", area, channel, addr));
+            CLoraNodeInfo node = SelectNode(area, channel, addr);
             if (node == null)
             {
                 node = new CLoraNodeInfo(area, addr, channel);
@@ -162,7 +170,7 @@ namespace EquipDriver
                 CSysDelegateEvent.ShowDebugInfo("Lora帧校验错误：" + CMethord.ToHexString(frame, 0, frame.Length));
                 if (frame.Length > 3)
                 {
-                    CLoraNodeInfo node = SelectNode(string.Format("{0}_{1}_{2}", frame[1] & 0xF, (frame[1] >> 4) & 3, frame[3]));
+                    CLoraNodeInfo node = SelectNode(frame[1] & 0xF, (frame[1] >> 4) & 3, frame[3]);
                     if (node != null)
                     {
                         node.ErrCnt++;

@@ -102,11 +102,11 @@ namespace EquipDriver
             CSysDelegateEvent.StatusInfoThread?.Invoke("已断开 " + name);
         }
 
+        static string polledmode = "|";
+
         /// <summary>
         /// 队列空时按 equipai / equippt 的 rqmode 轮询；队列有新请求时让出
         /// </summary>
-        static string polledmode = "|";
-
         static bool Poll(CLink link, int id)
         {
             string mode = equipinfo.equipai.rqmode + "|" + equipinfo.equippt.rqmode;
@@ -266,7 +266,7 @@ namespace EquipDriver
             if (!ok)
             {
                 errcnt++;
-                CLoraNodeInfo node = equipinfo.SelectNode(string.Format("{0}_{1}_{2}", msg.area, msg.channel, msg.addr));
+                CLoraNodeInfo node = equipinfo.SelectNode(msg.area, msg.channel, msg.addr);
                 if (node != null)
                 {
                     node.ErrCnt++;

@@ -55,7 +55,7 @@ namespace SolnoVik.Methord
         /// </summary>
         public static ushort bytetou16(byte[] src, int index)
         {
-            return (ushort)(src[index] << 8 | src[index + 1]);
+            return CMethord.bytetou16(src, index);
         }
 
         public static byte[] u16tobyte(ushort v)
