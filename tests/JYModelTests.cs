@@ -72,6 +72,9 @@ namespace Tests
             Assert.Equal("30分钟", CLogicParam.GetHoldTime(0xC3));
             Assert.Equal(0x45, CLogicParam.GetLogicTime("5", 1));
             Assert.Equal("9 32 ", CLogicParam.GetSelChannels2(new[] { 0, 1, 0, 0x80 }));
+            CSceneConfigModel scene = new CSceneConfigModel { oprmode = 6 };
+            scene.mode6.scene_type = 2;
+            Assert.StartsWith("【流水灯】", scene.ToTriggerString());
         }
 
         [Fact]

@@ -95,6 +95,33 @@ namespace Tests
             Assert.Equal(0, Ctl<ZedGraphControl>(f, "zedGraphMain").GraphPane.CurveList[0].Points.Count);
         }
 
+        /// <summary>
+        /// Connected on 串口设置 first: the engine has already raised "ainum" and polls before AI量程变换 is first shown.
+        /// </summary>
+        [Fact]
+        public void AILine_FirstShownAfterConnect_ShowsRowsWithoutError()
+        {
+            // As 004 FrmMain: the page's handle exists before its tab is first shown.
+            page = new FrmAILine();
+            Assert.NotEqual(IntPtr.Zero, page.Handle);
+            CEquipServer.ConnTCP("127.0.0.1", sim.port);
+            CSysScreen.screen = CSysScreen.strscreen[3];
+            CEquipServer.equipinfo.equipai.rqmode = "line";
+            int n = 0;
+            CEquipDelegateEvent.ADCInfoDelegate onADC = () => n++;
+            CEquipDelegateEvent.ADCInfoThread += onADC;
+            string all = "";
+            CSysDelegateEvent.DebugInfoDelegate onAll = s => all += s;
+            CSysDelegateEvent.DebugInfoThread += onAll;
+            Assert.True(Pump(() => n >= 1));
+            page.Show();
+            Assert.True(Pump(() => Column(page, "colval") == "4 8.5 12 20"), Column(page, "colval"));
+            Assert.True(Pump(() => n >= 3));
+            CEquipDelegateEvent.ADCInfoThread -= onADC;
+            CSysDelegateEvent.DebugInfoThread -= onAll;
+            Assert.DoesNotContain("处理出错", all);
+        }
+
         [Fact]
         public void PTView_ShowsDeviceTemperaturesInGridAndChart()
         {

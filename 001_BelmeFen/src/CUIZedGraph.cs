@@ -48,9 +48,6 @@ namespace BelmeFen
                     // val is indexed by curve position, so it needs one value per curve. A shorter
                     // array throws, and the catch below then drops the rest of this update.
                     CtlCurv.GraphPane.CurveList[i].AddPoint(xnum, val[i]);
-                    // As CUIMSChartCtrl: past 3000 points a curve is cut back to the newest 2000.
-                    if (CtlCurv.GraphPane.CurveList[i].NPts > 3000)
-                        (CtlCurv.GraphPane.CurveList[i].Points as PointPairList).RemoveRange(0, CtlCurv.GraphPane.CurveList[i].NPts - 2000);
                 }
                 CtlCurv.AxisChange();
             }

@@ -41,6 +41,7 @@ namespace BelmeFen
 
 
             InitGrid();
+            ShowDataTabel();
         }
 
         private void FrmAILine_FormClosing(object sender, FormClosingEventArgs e)

@@ -694,12 +694,11 @@ namespace JYModel
         public int[] channels = new int[4];
 
         /// <summary>
-        /// The open time shown is holdtime, not time_open. Both scene types 1 and 2 print the same
-        /// label.
+        /// The open time shown is holdtime, not time_open. Scene type 1 prints 跑马灯, type 2 流水灯.
         /// </summary>
         public string GetString(int scene_type)
         {
-            return string.Format("【{0}】【{1}】  循环次数{2}次  开{3} 关{4} 等待{5}  ", scene_type == 1 ? "跑马灯" : "跑马灯", CLogicParam.getrule(ruletype, rule),  cycle_cnt, CLogicParam.GetHoldTime(holdtime), CLogicParam.GetHoldTime(time_close), CLogicParam.GetHoldTime(time_wait) );
+            return string.Format("【{0}】【{1}】  循环次数{2}次  开{3} 关{4} 等待{5}  ", scene_type == 1 ? "跑马灯" : "流水灯", CLogicParam.getrule(ruletype, rule),  cycle_cnt, CLogicParam.GetHoldTime(holdtime), CLogicParam.GetHoldTime(time_close), CLogicParam.GetHoldTime(time_wait) );
         }
         public byte[] ToByte(int scene_type)
         {
