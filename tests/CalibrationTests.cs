@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The 004 calibration pages (AI校准, 温度校准, 温度批量校准) against DeviceSim; the pages are licence-gated, so RegFlag is set here.
+    /// The 004 calibration pages (AI校准, AO校准, 温度校准, 温度批量校准) against DeviceSim; the pages are licence-gated, so RegFlag is set here.
     /// </summary>
     public class CalibrationTests : IClassFixture<DeviceSimRun>, IDisposable
     {
@@ -91,14 +91,20 @@ namespace Tests
             info.equipai.rqmode = info.equippt.rqmode = "";
         }
 
-        int[] ReadBack(int reg, int n)
+        byte[] Read(int reg, int n)
         {
             string key = "read_" + reg;
             byte[] b;
             param.TryRemove(key, out b);
             info.AddModebusReg(new CModbusReg(0xFE, CModbusCode.read, reg, n, (byte[])null));
             Assert.True(Pump(() => param.ContainsKey(key)));
-            return Enumerable.Range(0, n / 2).Select(k => CMethord.bytetolong(param[key], 4 * k, true)).ToArray();
+            return param[key];
+        }
+
+        int[] ReadBack(int reg, int n)
+        {
+            byte[] b = Read(reg, n);
+            return Enumerable.Range(0, n / 2).Select(k => CMethord.bytetolong(b, 4 * k, true)).ToArray();
         }
 
         [Fact]
@@ -120,6 +126,28 @@ namespace Tests
             Assert.False(param.ContainsKey("write_314"));
             Ctl<Button>(f, "btnExit").PerformClick();
             Assert.True(Pump(() => Ctl<Button>(f, "btnEnter").Text == "进入校准模式"));
+        }
+
+        /// <summary>
+        /// 测试通道1 sends the test value to holding 2000; 校准通道1 (500 point) writes the measured value and 500 to 2200.
+        /// </summary>
+        [Fact]
+        public void AOAdjust_TestOutputAndCalibrationPointReachDevice()
+        {
+            CSysScreen.screen = CSysScreen.strscreen[5];
+            FrmAOAdjust f = new FrmAOAdjust();
+            page = f;
+            f.Show();
+            Application.DoEvents();
+            CEquipServer.ConnTCP("127.0.0.1", sim.port);
+            Ctl<Control>(f, "txtval").Text = "1234";
+            Ctl<Button>(f, "btndac_test").PerformClick();
+            Assert.True(Pump(() => debug.Contains("测试输出已响应")), string.Join("|", debug));
+            Assert.Equal("04-D2", BitConverter.ToString(Read(2000, 1)));
+            Ctl<Control>(f, "txtAdjustVal1").Text = "4010";
+            Ctl<Button>(f, "btndac_aj500").PerformClick();
+            WaitAck();
+            Assert.Equal("0F-AA-01-F4", BitConverter.ToString(Read(2200, 2)));
         }
 
         [Fact]

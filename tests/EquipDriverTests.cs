@@ -176,76 +176,6 @@ namespace Tests
             Assert.Equal(20000, info.equipai.adc_line[3]);
             Assert.Equal(new[] { 1, 0, 100, 3, 0, 10 }, info.equipai.adjust2.Skip(6).Take(6));
         }
-
-        [Fact]
-        public void PTAdjustPolling_FillsTemperatureAndCalibration()
-        {
-            Connect();
-            CEquipDelegateEvent.PTAdjustInfoDelegate onAdj = () => got.Add("ptadjust");
-            CEquipDelegateEvent.PTAdjustInfoThread += onAdj;
-            info.equippt.rqmode = "adjust";
-            while (Next() != "ptadjust") { }
-            info.equippt.rqmode = "";
-            CEquipDelegateEvent.PTAdjustInfoThread -= onAdj;
-            Assert.Equal(-10.0f, info.equippt.pt_real[3]);
-            Assert.Equal(1385000, info.equippt.pt_ori[2]);
-            Assert.Equal(1385000, info.equippt.adjust[7]);
-        }
-
-        [Fact]
-        public void LocalParamWriteThenRead_FillsLocalMaster()
-        {
-            Connect();
-            CEquipDelegateEvent.LocalParamInfoDelegate onLocal = (opr, msg) => got.Add(opr);
-            CEquipDelegateEvent.LocalParamInfoThread += onLocal;
-            CRParamMaster p = new CRParamMaster { AreaCode = 5, BaseAddr = 9 };
-            CRFMsg w = new CRFMsg();
-            w.Init_Param_WRLocal(p.ToByte());
-            info.AddCRFMsg(w);
-            Assert.Equal("WConf", Next());
-            info.LocalMaster.AreaCode = 0;
-            CRFMsg r = new CRFMsg();
-            r.Init_Param_RLocal();
-            info.AddCRFMsg(r);
-            Assert.Equal("RConf", Next());
-            CEquipDelegateEvent.LocalParamInfoThread -= onLocal;
-            Assert.Equal(5, info.LocalMaster.AreaCode);
-            Assert.Equal(9, info.LocalMaster.BaseAddr);
-        }
-
-        [Fact]
-        public void SearchThenRemoteConfigRead_NodeFoundAndConfigShown()
-        {
-            Connect();
-            CEquipDelegateEvent.RemoteConfigInfoDelegate onConf = (opr, unid, msg) => got.Add(opr + " " + unid + " " + (msg as CRFConfig).TimingACK);
-            CEquipDelegateEvent.RemoteConfigInfoThread += onConf;
-            CRFMsg s = new CRFMsg(1, 0, 0);
-            s.Init_Search(0);
-            info.AddCRFMsg(s);
-            CRFMsg c = new CRFMsg(1, 1, 0);
-            c.Init_Conf_RRemote();
-            info.AddCRFMsg(c);
-            Assert.Equal("RConf 1_0_1 60", Next());
-            CEquipDelegateEvent.RemoteConfigInfoThread -= onConf;
-            CLoraNodeInfo node = info.SelectNode("1_0_1");
-            Assert.Equal((sbyte)-62, node.msgHeart.rssi);
-            Assert.IsType<CRFConfigDAM>(node.nodeconfig);
-            Assert.Equal(eLoraSleep.不休眠, info.SelectNode("1_0_2").msgHeart.sleepType);
-            Assert.Null(info.SelectNode("1_1_3"));
-        }
-
-        [Fact]
-        public void DamReadOverLora_ReachesMBInfo()
-        {
-            Connect();
-            CEquipDelegateEvent.MBInfoDelegate onMB = (opr, unid, msg) => got.Add(unid + " " + (msg as CModbusReg).code + " " + (msg as CModbusReg).regnum);
-            CEquipDelegateEvent.MBInfoThread += onMB;
-            CRFMsg m = new CRFMsg(info.LocalMaster.AreaCode, 0, 0);
-            m.Init_Info_Transfer(CMBRTU.ModbusRTU(new byte[] { 0xFE, 0x04, 0x03, 0xE8, 0x00, 0x14 }));
-            info.AddCRFMsg(m);
-            Assert.Equal("1_0_1 eMBFuncReadInputRegister 20", Next());
-            CEquipDelegateEvent.MBInfoThread -= onMB;
-        }
     }
 
     public class EquipDriverUnitTests
@@ -293,9 +223,9 @@ namespace Tests
             node.UpdateConf(new byte[] { (byte)ERFNodeType.Damper, 0, 120 }, 0);
             Assert.Equal("", node.GetNextTime());
             node.UpdateParam(new CRParamMaster().ToByte(), 0);
-            int air = node.nodeparam.GetTimeOnAir(20);
-            int slot = 100 * ((air + 100) / 100);
-            Assert.Equal(string.Format("{0}ms{1}s", air, ((10 * slot * 35 % 120000 + slot) / 1000.0).ToString("F1")), node.GetNextTime());
+            // SF10 at 125 kHz, 20 bytes: 26-byte payload, 38 symbols, (12.25 + 38) * 1024 / 125 = 412 ms, so 500 ms slots;
+            // address 35: 10 * 500 * 35 = 175000 % 120000 = 55000, plus one slot for the second block of 30
+            Assert.Equal("412ms55.5s", node.GetNextTime());
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Tests
         }
 
         /// <summary>Embedded pages (FrmConnSet's FrmDebugInfo) are closed too, so they leave the static events.</summary>
-        static void Close(Control c)
+        internal static void Close(Control c)
         {
             foreach (Control x in c.Controls.Cast<Control>().ToList())
                 Close(x);
@@ -113,7 +113,10 @@ namespace Tests
             try
             {
                 Environment.CurrentDirectory = dir;
+                // no Config folder yet: the page keeps the current settings
+                CConnConfig.ipport = 15020;
                 FrmConnSet f = Open(new FrmConnSet());
+                Assert.Equal("15020", Text(f, "txtport"));
                 Ctl<ComboBox>(f, "cbxConnMode").SelectedIndex = 1;
                 Set(f, "txtip", "127.0.0.1");
                 Set(f, "txtport", sim.port.ToString());

@@ -147,6 +147,23 @@ namespace Tests
         }
 
         [Fact]
+        public void AIPage_AOMappingInCUIAIMode4_PrerequisiteRuleShownBack()
+        {
+            EditWriteReadBack(() => new FrmAIConfig(), "ai", 1, f =>
+            {
+                Sel(f, "cbxMode", 1);
+                Sel(f, "cbxMath", 4);
+                Control ui4 = Ctl<Control>(f, "CUIAIMode4");
+                Set(ui4, "txtAI_H", "900");
+                Set(ui4, "txtAO_H", "500");
+                Sel(ui4, "cbxT1", 1);
+                Sel(ui4, "cbxC1", 2);
+            }, "coltrigger", "【AI 1】[AO 1] [ AI≤0  AO输出0 ]  [ AI≥900  AO输出 500 ] [前提条件T3 ] [稳定时间0.0秒 ][退出保持时间0.1秒 ]",
+            // the rule type refills the rule list, so it is set before the rule
+            f => Assert.Equal(new[] { 1, 2 }, new[] { "cbxT1", "cbxC1" }.Select(c => Ctl<ComboBox>(Ctl<Control>(f, "CUIAIMode4"), c).SelectedIndex)));
+        }
+
+        [Fact]
         public void ScenePage_ConditionRuleInCUISceneMode7_DeviceKeepsIt()
         {
             EditWriteReadBack(() => new FrmSceneConfig(false), "scene", 3, f =>

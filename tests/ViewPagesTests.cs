@@ -4,7 +4,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BelmeFen;
+using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
+using DevComponents.Editors.DateTimeAdv;
 using EquipDriver;
 using SolnoVik.Sys;
 using Xunit;
@@ -13,7 +15,7 @@ using ZedGraph;
 namespace Tests
 {
     /// <summary>
-    /// 004's AI监控, 温度监控 and pt100内阻补偿 pages against DeviceSim (4 channels).
+    /// 004's start and its AI监控, AI量程变换, 温度监控, pt100内阻补偿 and 基本参数 pages against DeviceSim (4 channels).
     /// </summary>
     public class ViewPagesTests : IClassFixture<DeviceSimRun>, IDisposable
     {
@@ -63,6 +65,14 @@ namespace Tests
             CSysScreen.screen = CSysScreen.strscreen[screen];
             mode(CEquipServer.equipinfo);
             return f;
+        }
+
+        /// <summary>Clicks the row's 配置 button the way the grid does.</summary>
+        static void ClickRow(Form f, int row)
+        {
+            SuperGridControl grid = Ctl<SuperGridControl>(f, "GridMain");
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["colwrite"].Index, row) });
         }
 
         static void AssertCurves(Form f, params string[] names)
@@ -122,6 +132,26 @@ namespace Tests
             Assert.DoesNotContain("处理出错", all);
         }
 
+        /// <summary>
+        /// Row 2's 配置 writes that channel's mode and range (holding 400 + 3 × 1); the next read shows them in its row only.
+        /// </summary>
+        [Fact]
+        public void AILine_RowConfigWritesChannelRange_EnterConfigMode()
+        {
+            FrmAILine f = Open(new FrmAILine(), 3, e => e.equipai.rqmode = "line");
+            Assert.True(Pump(() => Column(f, "colmode") == "4-20MA 4-20MA 0-20MA 0-10V"), Column(f, "colmode"));
+            Ctl<ComboBox>(f, "cbxMode").SelectedIndex = 2;
+            Ctl<TextBox>(f, "txtvaldown").Text = "5";
+            Ctl<TextBox>(f, "txtvalup").Text = "25";
+            ClickRow(f, 1);
+            Assert.True(Pump(() => Column(f, "colmode") == "4-20MA 0-30V 0-20MA 0-10V"), Column(f, "colmode"));
+            Assert.Equal("0 5 0 0", Column(f, "colval1"));
+            Assert.Equal("1000 25 100 10", Column(f, "colval2"));
+            Assert.Equal("配置成功", debug);
+            Ctl<Button>(f, "btnEnterReg").PerformClick();
+            Assert.True(Pump(() => Ctl<Button>(f, "btnEnterReg").Text == "已进入配置模式"));
+        }
+
         [Fact]
         public void PTView_ShowsDeviceTemperaturesInGridAndChart()
         {
@@ -140,10 +170,8 @@ namespace Tests
             FrmPTLine f = Open(new FrmPTLine(), 7, e => e.equippt.rqmode = "line");
             Assert.True(Pump(() => Column(f, "colline") == "0.00 0.15 0.00 -0.08"), Column(f, "colline"));
             Assert.Equal("25 26.5 100 -10", Column(f, "colval"));
-            SuperGridControl grid = Ctl<SuperGridControl>(f, "GridMain");
             Ctl<TextBox>(f, "txtline").Text = "1.25";
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["colwrite"].Index, 2) });
+            ClickRow(f, 2);
             Assert.True(Pump(() => Column(f, "colline") == "0.00 0.15 1.25 -0.08"), Column(f, "colline"));
             Assert.Equal("配置成功", debug);
             debug = "";
@@ -151,6 +179,66 @@ namespace Tests
             Ctl<Button>(f, "btnWriteAll").PerformClick();
             Assert.True(Pump(() => Column(f, "colline") == "-0.50 -0.50 -0.50 -0.50"), Column(f, "colline"));
             Assert.Equal("配置成功", debug);
+        }
+
+        /// <summary>
+        /// 设定参数 writes the port block at 1011 and 读取参数 shows it back; 配置当前时间 sets the device clock that 读取设备时间 shows.
+        /// </summary>
+        [Fact]
+        public void BasicConfig_PortBlockAndDeviceTime_WrittenThenReadBack()
+        {
+            page = new FrmBasicConfig();
+            page.Show();
+            Application.DoEvents();
+            CEquipServer.ConnTCP("127.0.0.1", sim.port);
+            string[] combos = { "cbxBaudRate", "cbxParity", "cbxBaudRate2", "cbxParity2" };
+            int[] set = { 4, 2, 1, 1 };
+            for (int i = 0; i < 4; i++)
+                Ctl<ComboBox>(page, combos[i]).SelectedIndex = set[i];
+            Ctl<Control>(page, "txtInverseTime").Text = "12";
+            Ctl<Control>(page, "txtTimeoutTIme").Text = "7";
+            Ctl<Button>(page, "btnWriteBaud").PerformClick();
+            Assert.True(Pump(() => debug == "写入参数成功"), debug);
+            foreach (string c in combos)
+                Ctl<ComboBox>(page, c).SelectedIndex = 0;
+            Ctl<Control>(page, "txtInverseTime").Text = Ctl<Control>(page, "txtTimeoutTIme").Text = "";
+            Ctl<Button>(page, "btnReadBaud").PerformClick();
+            Assert.True(Pump(() => debug == "读取参数成功"), debug);
+            Assert.Equal(set, combos.Select(c => Ctl<ComboBox>(page, c).SelectedIndex));
+            Assert.Equal("12 7", Ctl<Control>(page, "txtInverseTime").Text + " " + Ctl<Control>(page, "txtTimeoutTIme").Text);
+
+            DateTime t = new DateTime(2031, 2, 3, 4, 5, 6);
+            Ctl<DateTimeInput>(page, "dtimewrite").Value = t;
+            Ctl<Button>(page, "btnSetTime").PerformClick();
+            Ctl<Button>(page, "btnReadTime").PerformClick();
+            DateTimeInput read = Ctl<DateTimeInput>(page, "dtimeread");
+            Assert.True(Pump(() => read.Value >= t && read.Value < t.AddSeconds(5)), read.Value.ToString());
+        }
+
+        /// <summary>
+        /// 004 started on a machine without its registration: the four calibration tabs are hidden, the others shown.
+        /// </summary>
+        [Fact]
+        public void Main004_Unregistered_HidesCalibrationTabs()
+        {
+            string name = LoginUser.SystemName;
+            LoginUser.SystemName = "星河DAM校准软件v3";
+            try
+            {
+                page = new IxroVel.FrmMain();
+                page.Show();
+                Application.DoEvents();
+                Assert.Equal(0, LoginUser.RegFlag);
+                MetroShell shell = Ctl<MetroShell>(page, "metroShellMain");
+                Assert.Equal(new[] { "串口设置", "基本参数", "AI监控", "AI量程变换", "温度监控", "pt100内阻补偿", "意见反馈" },
+                    shell.Items.OfType<MetroTabItem>().Where(t => t.Visible).Select(t => t.Text));
+            }
+            finally
+            {
+                LoraToolTests.Close(page);
+                page = null;
+                LoginUser.SystemName = name;
+            }
         }
     }
 }

@@ -195,7 +195,7 @@ namespace JYModel
 			byte[] dst = new byte[11];
 
 			dst[0] = (byte)(ruletype & 0x3);
-			dst[0] <<= 3;
+			dst[0] <<= 1;
 			if (aiRange)
 				dst[0] |= 1;
 			dst[0] <<= 5;
