@@ -65,8 +65,8 @@ namespace Tests
         static string Cell(Form f, int row, string col) => Convert.ToString(Row(f, row)[col].Value);
         static string Status(Form f) => Ctl<Label>(f, "lblStatus").Text;
 
-        /// <summary>Clicks the row's 校准 button the way the grid does.</summary>
-        static void ClickRow(Form f, int row)
+        /// <summary>Clicks the row's button (校准, 配置: column colwrite) the way the grid does.</summary>
+        internal static void ClickRow(Form f, int row)
         {
             SuperGridControl g = Ctl<SuperGridControl>(f, "GridMain");
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BelmeFen;
@@ -65,14 +64,6 @@ namespace Tests
             CSysScreen.screen = CSysScreen.strscreen[screen];
             mode(CEquipServer.equipinfo);
             return f;
-        }
-
-        /// <summary>Clicks the row's 配置 button the way the grid does.</summary>
-        static void ClickRow(Form f, int row)
-        {
-            SuperGridControl grid = Ctl<SuperGridControl>(f, "GridMain");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["colwrite"].Index, row) });
         }
 
         static void AssertCurves(Form f, params string[] names)
@@ -143,7 +134,7 @@ namespace Tests
             Ctl<ComboBox>(f, "cbxMode").SelectedIndex = 2;
             Ctl<TextBox>(f, "txtvaldown").Text = "5";
             Ctl<TextBox>(f, "txtvalup").Text = "25";
-            ClickRow(f, 1);
+            CalibrationTests.ClickRow(f, 1);
             Assert.True(Pump(() => Column(f, "colmode") == "4-20MA 0-30V 0-20MA 0-10V"), Column(f, "colmode"));
             Assert.Equal("0 5 0 0", Column(f, "colval1"));
             Assert.Equal("1000 25 100 10", Column(f, "colval2"));
@@ -171,7 +162,7 @@ namespace Tests
             Assert.True(Pump(() => Column(f, "colline") == "0.00 0.15 0.00 -0.08"), Column(f, "colline"));
             Assert.Equal("25 26.5 100 -10", Column(f, "colval"));
             Ctl<TextBox>(f, "txtline").Text = "1.25";
-            ClickRow(f, 2);
+            CalibrationTests.ClickRow(f, 2);
             Assert.True(Pump(() => Column(f, "colline") == "0.00 0.15 1.25 -0.08"), Column(f, "colline"));
             Assert.Equal("配置成功", debug);
             debug = "";
