@@ -140,6 +140,15 @@ namespace Tests
             f.Show();
             Application.DoEvents();
             CEquipServer.ConnTCP("127.0.0.1", sim.port);
+            // an empty test value, or a measured value stepped past 32767, sends nothing
+            Ctl<Control>(f, "txtval").Text = "";
+            Ctl<Button>(f, "btndac_test").PerformClick();
+            Ctl<Control>(f, "txtAdjustVal1").Text = "32767";
+            Ctl<Button>(f, "btnModifyVal1_4").PerformClick();
+            Ctl<Button>(f, "btndac_aj500").PerformClick();
+            Ctl<Control>(f, "txtAdjustVal2").Text = "x";
+            Ctl<Button>(f, "btndac_aj2500").PerformClick();
+            Assert.Equal(new[] { "测试值无效：", "实测值无效：32797", "实测值无效：x" }, debug.Where(s => s.Contains("无效")));
             Ctl<Control>(f, "txtval").Text = "1234";
             Ctl<Button>(f, "btndac_test").PerformClick();
             Assert.True(Pump(() => debug.Contains("测试输出已响应")), string.Join("|", debug));

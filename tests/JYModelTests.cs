@@ -26,9 +26,14 @@ namespace Tests
             di.oprDO.oprmode = 7; di.oprDO.aosel = new byte[] { 0x01, 0 }; di.oprDO.aovalue = 0x1234;
             CMBModel mb = m.ListMBConfig[0];
             mb.oprmode = 1; mb.slaveaddr = 5; mb.regnum = 10; mb.s_start = 0x1234; mb.m_start = 300;
+            // an AO mapping in the last slot, and a scene rule of mode 4 before a DI rule
+            CAIConfigModel ai = m.ListAIConfig[2];
+            ai.oprmode = 1; ai.channelmathtype = 4; ai.mode4.aiH = 900; ai.mode4.aoH = 500;
+            m.ListSceneConfig[0].oprmode = 4;
+            m.ListSceneConfig[1].oprmode = 1; m.ListSceneConfig[1].mode1.channelio = 6;
 
             CEquipModel m2 = NewModel();
-            foreach (var (t, addr) in new[] { ("rtc", CEquipModel.regstart_rtc), ("di", CEquipModel.regstart_di + 3), ("mb", CEquipModel.regstart_mb) })
+            foreach (var (t, addr) in new[] { ("rtc", CEquipModel.regstart_rtc), ("di", CEquipModel.regstart_di + 3), ("mb", CEquipModel.regstart_mb), ("ai", CEquipModel.regstart_ai), ("scene", CEquipModel.regstart_scene) })
             {
                 byte[] img = m.ToByte(t);
                 Assert.Equal(t, m2.GetRegType(addr));
@@ -42,6 +47,9 @@ namespace Tests
             Assert.Equal(di.ToTriggerString(), m2.ListDIConfig[2].ToTriggerString());
             Assert.Equal(di.ToOprString(), m2.ListDIConfig[2].ToOprString());
             Assert.Equal(0x1234, m2.ListDIConfig[2].oprDO.aovalue);
+            Assert.Equal(42, m.ToByte("scene").Length);
+            Assert.Equal(6, m2.ListSceneConfig[1].mode1.channelio);
+            Assert.Equal(900, m2.ListAIConfig[2].mode4.aiH);
             Assert.Equal("禁用", m2.ListRTCConfig[0].ToTriggerString());
         }
 

@@ -120,6 +120,12 @@ namespace Tests
                 Ctl<ComboBox>(f, "cbxConnMode").SelectedIndex = 1;
                 Set(f, "txtip", "127.0.0.1");
                 Set(f, "txtport", sim.port.ToString());
+                // a stack that is no number opens nothing: the page stays closed and editable
+                Set(f, "txtstack", "");
+                Click(f, "btnOpenClosePort");
+                Assert.Equal("打开端口", Text(f, "btnOpenClosePort"));
+                Assert.True(Ctl<Control>(f, "layoutControlConf").Enabled);
+                Set(f, "txtstack", "200");
                 Click(f, "btnOpenClosePort");
                 Until(() => Text(f, "txtBoxReceive").Contains("收←FE 04 28"), "identity reply shown");
                 Assert.Contains("发→FE 04 03 E8 00 14", Text(f, "txtBoxReceive"));
@@ -179,6 +185,8 @@ namespace Tests
                 Click(f, b[0]);
                 Until(() => debug.Contains(b[1]), b[1]);
             }
+            // an empty wake time still lets the estimate update
+            Set(f, "txtwktime", "");
             Set(f, "txtdatalen", "100");
             Assert.Equal("114ms", Text(f, "txttime"));
             Assert.StartsWith("[ 106B ]", Text(f, "txtairtime"));

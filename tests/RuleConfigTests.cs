@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -8,6 +9,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using EquipDriver;
 using JYModel;
 using Newtonsoft.Json;
+using SolnoVik.Sys;
 using Xunit;
 
 namespace Tests
@@ -221,6 +223,51 @@ namespace Tests
                 Set(f, "txtReg", "00010203");
                 Set(f, "txtMStart", "500");
             }, "coladdr", "112233445566");
+        }
+
+        /// <summary>005 started: the 串口设置 tab holds one connection page, embedded once although Load and Shown both run.</summary>
+        [Fact]
+        public void Main005_Start_EmbedsConnectionPageOnce()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            string exe = Path.GetFullPath(Path.Combine(bin, "../../../../005_IxroVel/bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48/IxroVel005.exe"));
+            Form main = (Form)Activator.CreateInstance(Assembly.LoadFrom(exe).GetType("IxroVel.FrmMain"));
+            try
+            {
+                main.Show();
+                for (int i = 0; i < 50 && CSysDelegateEvent.ProgressInfoThread?.GetInvocationList().Any(d => d.Target == main) != true; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                Assert.True(CSysDelegateEvent.ProgressInfoThread.GetInvocationList().Any(d => d.Target == main), "Shown");
+                Assert.Single(Ctl<Control>(main, "tabPanelSerial").Controls.OfType<FrmConnSet>());
+            }
+            finally
+            {
+                LoraToolTests.Close(main);
+            }
+        }
+
+        /// <summary>A prerequisite type whose rule list is empty (no timed rules) leaves the rule box empty in both editors.</summary>
+        [Fact]
+        public void PrerequisiteTypeWithNoRules_RuleBoxLeftEmpty()
+        {
+            model.Init(0);
+            Form scene = Open(new FrmSceneConfig(false));
+            SelectRule(scene, 0);
+            Sel(scene, "cbxMode", 5);
+            Form ai = Open(new FrmAIConfig());
+            SelectRule(ai, 0);
+            Sel(ai, "cbxMode", 1);
+            Sel(ai, "cbxMath", 4);
+            foreach (Control ui in new[] { Ctl<Control>(scene, "CUISceneMode7"), Ctl<Control>(ai, "CUIAIMode4") })
+            {
+                Sel(ui, "cbxT1", 1);
+                Assert.Equal(-1, Ctl<ComboBox>(ui, "cbxC1").SelectedIndex);
+            }
+            scene.Close();
+            ai.Close();
         }
 
         [Fact]

@@ -173,8 +173,8 @@ namespace BelmeFen
 			object[] array2 = array;
 			items.AddRange(array2);
 			// If the previous selection is past the end of the new list, the selection falls back
-			// to the first entry.
-			ruleCombo.SelectedIndex = (previousIndex >= array.Length) ? 0 : previousIndex;
+			// to the first entry, or to none when the list is empty.
+			ruleCombo.SelectedIndex = (previousIndex >= array.Length) ? (array.Length > 0 ? 0 : -1) : previousIndex;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -47,14 +47,14 @@ namespace BelmeFen
 
         private void cbxMathMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Hides every sub-panel shown earlier. Each child of panelMain needs a non-null Tag,
+            // Disposes every sub-panel shown earlier. Each child of panelMain needs a non-null Tag,
             // or ToString throws.
-            foreach (Control ctrl in panelMain.Controls)
+            foreach (Control ctrl in panelMain.Controls.Cast<Control>().ToArray())
             {
                 if (ctrl.Tag.ToString() == "ctrl")
                 {
 
-                    ctrl.Visible = false;
+                    ctrl.Dispose();
                 }
             }
 

@@ -76,7 +76,7 @@ namespace BelmeFen
 
             }
             // Keeps the previous channel if the new list still has it, otherwise selects the
-            // first.
+            // first; an empty list selects nothing.
             int tid = cbxC.SelectedIndex;
             if (tid < 0)
             {
@@ -84,7 +84,7 @@ namespace BelmeFen
             }
             cbxC.Items.Clear();
             cbxC.Items.AddRange(t_name);
-            cbxC.SelectedIndex = tid < t_name.Length ? tid : 0;
+            cbxC.SelectedIndex = tid < t_name.Length ? tid : (t_name.Length > 0 ? 0 : -1);
         }
 
         public JYModel.CSceneConfigModel7 cfg

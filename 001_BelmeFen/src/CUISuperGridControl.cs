@@ -181,8 +181,9 @@ namespace BelmeFen
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("保存模板失败：" + ex.Message);
             }
 
         }
@@ -193,8 +194,8 @@ namespace BelmeFen
         /// <returns></returns>
         public static string TempleteLoad()
         {
-            // A cancelled dialog, missing file or any error all return an empty string, so callers
-            // cannot tell them apart.
+            // A cancelled dialog, missing file or any error all return an empty string; an error is
+            // also shown to the user.
             try
             {
                 string path = AppDomain.CurrentDomain.BaseDirectory + "Template\\";
@@ -223,8 +224,9 @@ namespace BelmeFen
 
 
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                MessageBox.Show("读取模板失败：" + ex.Message);
             }
 
             return "";

@@ -139,9 +139,12 @@ namespace BelmeFen
             // The all-channels button has Tag 100, so any index above 10 takes the loop branch.
             int index = Convert.ToInt16((sender as ButtonX).Tag);
             short[] sdata = new short[1];
-            // Convert.ToInt16 throws on empty or non-numeric text, or on values outside
-            // -32768..32767.
-            sdata[0] = Convert.ToInt16(this.txtval.Text);
+            // Empty or non-numeric text, or a value outside -32768..32767, sends nothing.
+            if (!short.TryParse(this.txtval.Text, out sdata[0]))
+            {
+                CSysDelegateEvent.ShowDebugInfo("测试值无效：" + this.txtval.Text);
+                return;
+            }
             if (index <= 10)
             {
                 // Channels 1–10 map to registers 2000–2009.
@@ -180,7 +183,11 @@ namespace BelmeFen
 
             int index = Convert.ToInt16((sender as ButtonX).Tag);
             short[] sdata = new short[2];
-            sdata[0] = Convert.ToInt16(this.txtAdjustVal1.Text);
+            if (!short.TryParse(this.txtAdjustVal1.Text, out sdata[0]))
+            {
+                CSysDelegateEvent.ShowDebugInfo("实测值无效：" + this.txtAdjustVal1.Text);
+                return;
+            }
             sdata[1] = 500;
             // Each channel owns four registers from 2200: the 500 pair first, then the 2500 pair.
             // Channel 3 writes the measured current and 500 to 2208–2209.
@@ -208,7 +215,11 @@ namespace BelmeFen
         {
             int index = Convert.ToInt16((sender as ButtonX).Tag);
             short[] sdata = new short[2];
-            sdata[0] = Convert.ToInt16(this.txtAdjustVal2.Text);
+            if (!short.TryParse(this.txtAdjustVal2.Text, out sdata[0]))
+            {
+                CSysDelegateEvent.ShowDebugInfo("实测值无效：" + this.txtAdjustVal2.Text);
+                return;
+            }
             sdata[1] = 2500;
             // The 2500 pair sits two past the 500 pair. Channel 3 writes to 2210–2211, and channel
             // 10 to 2238–2239.

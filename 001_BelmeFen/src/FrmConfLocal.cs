@@ -210,13 +210,13 @@ namespace BelmeFen
             // 6.
             config.SpreadingFactor[0] = 7 + cbxSpreadingFactor.SelectedIndex;
             config.SignalBw[0] = cbxSignalBw.SelectedIndex;
-            // Text must be an integer within Int16 range, or Convert throws. mathTimeonAir also
+            // Text that is not an integer keeps the default wake time. mathTimeonAir also
             // reaches this through GetConfig.
-            config.wktime = Convert.ToInt16(txtwktime.Text);
+            config.wktime = Util.ToInt32(txtwktime.Text, config.wktime);
 
             config.SpreadingFactor[1] = 7 + cbxSpreadingFactor2.SelectedIndex;
             config.SignalBw[1] = cbxSignalBw2.SelectedIndex;
-            config.wktime2 = Convert.ToInt16(txtwktime2.Text);
+            config.wktime2 = Util.ToInt32(txtwktime2.Text, config.wktime2);
 
             config.AreaCode = Util.ToInt32(txtAreaCode.Text, 0);
             config.BaseAddr = Util.ToInt32(txtBaseAddr.Text, 0);
@@ -389,8 +389,7 @@ namespace BelmeFen
 
         private void mathTimeonAir()
         {
-            // This builds the whole config from the screen, so every field GetConfig parses must
-            // be valid for the estimate to update.
+            // This builds the whole config from the screen.
             CRParamMaster config = GetConfig();
             int len = Util.ToInt16(txtdatalen.Text, 0);
             txtairtime.Text = config.GetAirtime(len);

@@ -224,9 +224,8 @@ namespace BelmeFen
 
                     int connmode = CConnConfig.ConnMode;
                     CEquipServer.equipinfo.RqTimeout = CConnConfig.CSerialTimeout;
-                    // Convert.ToInt16 throws on empty or non-numeric text or values outside Int16,
-                    // which the outer catch swallows after the button text and enabled state have
-                    // already flipped.
+                    // Convert.ToInt16 throws on empty or non-numeric text or values outside Int16;
+                    // the catch below then puts the button and settings back to closed.
                     CEquipInfo.stack = Convert.ToInt16(this.txtstack.Text);
                     CEquipServer.equipinfo.mbaddr = Convert.ToInt16(this.txtmbaddr.Text);
                     // The buffer stack value is raised to at least 30 before the link opens; the
@@ -254,7 +253,12 @@ namespace BelmeFen
 
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                this.btnOpenClosePort.Text = "打开端口";
+                this.layoutControlConf.Enabled = true;
+                CSysDelegateEvent.ShowDebugInfo("打开端口失败：" + ex.Message);
+            }
         }
         #endregion
 

@@ -42,15 +42,14 @@ namespace BelmeFen
                 return;
             if (src == null)
                 return;
-            // A len of 0 means the whole array, and a len longer than the array is clamped to it.
+            // A len of 0 means the rest of the array from startindex, and a longer len is clamped to it.
             if (len == 0)
-                len = src.Length;
-            if (len > src.Length)
-                len = src.Length;
+                len = src.Length - startindex;
+            if (len > src.Length - startindex)
+                len = src.Length - startindex;
             // Replacing the zeros works on this copy, so the caller's buffer is left unchanged.
-            // The copy always starts at index 0.
             byte[] src2 = new byte[len];
-            Array.Copy(src, src2, len);
+            Array.Copy(src, startindex, src2, 0, len);
             StringBuilder dst = new StringBuilder();
             if (isHexShow.Checked)
             {

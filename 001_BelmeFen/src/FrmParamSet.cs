@@ -84,7 +84,7 @@ namespace BelmeFen
 
 		private void ShowScreen(string opr, string unid, object msg)
 		{
-			this.lblStatus.Text = "";
+			base.Invoke(new EventHandler(delegate { this.lblStatus.Text = ""; }));
 			// Replies are shown only when the server's selected device is still this form's
 			// device; DealButtonCmd sets selLoraUNID before queueing, so a click in another
 			// settings window makes this one ignore later replies.
@@ -98,8 +98,7 @@ namespace BelmeFen
 			}
 			CLoraNodeInfo node = CEquipServer.equipinfo.SelectNode(this.selUNID);
 			// ShowScreen is raised from a non-UI thread, so the grid and label are touched only
-			// inside Invoke; the earlier lblStatus reset runs off the UI thread before this
-			// marshalling.
+			// inside Invoke.
 			base.Invoke(new EventHandler(delegate(object e, EventArgs p)
 			{
 				string code = opr;

@@ -159,29 +159,30 @@ namespace JYModel
             return 0;
         }
         /// <summary>
-        /// Returns 1 when the address falls in a known range, 0 otherwise; the byte-level result is
-        /// dropped.
+        /// Returns 1 when the address falls in a known range and the data was stored, -1 when the
+        /// list rejected it, 0 for an address outside every range.
         /// </summary>
         public int Update(int regstart, byte[] src)
         {
+            int ret;
 			if (regstart >= regstart_dl645)
-				Update("dl645", regstart - regstart_dl645, src);
+				ret = Update("dl645", regstart - regstart_dl645, src);
             else if (regstart >= regstart_mb)
-                Update("mb", regstart - regstart_mb, src);
+                ret = Update("mb", regstart - regstart_mb, src);
             else if (regstart >= regstart_scene2)
-                Update("scene2", regstart - regstart_scene2, src);
+                ret = Update("scene2", regstart - regstart_scene2, src);
             else if (regstart >= regstart_scene)
-                Update("scene", regstart - regstart_scene, src);
+                ret = Update("scene", regstart - regstart_scene, src);
             else if (regstart >= regstart_di)
-                Update("di", regstart - regstart_di, src);
+                ret = Update("di", regstart - regstart_di, src);
             else if (regstart >= regstart_ai)
-                Update("ai", regstart - regstart_ai, src);
+                ret = Update("ai", regstart - regstart_ai, src);
 			else if (regstart >= regstart_rtc)
-                Update("rtc", regstart - regstart_rtc, src);
+                ret = Update("rtc", regstart - regstart_rtc, src);
             else
                 return 0;
 
-            return 1;
+            return ret < 0 ? -1 : 1;
         }
 
         /// <summary>

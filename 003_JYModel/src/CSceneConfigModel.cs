@@ -29,7 +29,7 @@ namespace JYModel
         /// </summary>
         public CSceneConfigModel7 mode7 = new CSceneConfigModel7();
         /// <summary>
-        /// Indexed by oprmode. Entries 4 and 5 have no payload handling in ToByte or Update.
+        /// Indexed by oprmode. Entries 4 and 5 carry a zero payload in ToByte and are not parsed by Update.
         /// </summary>
         public static string[] channelmode = new string[] { "禁用", "DI通道", "DO通道", "场景通道", "预留", "算法应用", "场景应用", "条件执行"};
 
@@ -88,8 +88,7 @@ namespace JYModel
         }
 
         /// <summary>
-        /// The payload depends on oprmode. Modes 0 and unknown values pad 12 zero bytes, while
-        /// modes 4 and 5 add nothing after byte 1.
+        /// The payload depends on oprmode. Modes 0, 4, 5 and unknown values pad 12 zero bytes.
         /// </summary>
         public override byte[] ToByte()
         {
@@ -121,8 +120,10 @@ namespace JYModel
                     ls.AddRange(oprDO.ToByte());
                     break;
                 case 4:
+                    ls.AddRange(new byte[12]);
                     break;
                 case 5:
+                    ls.AddRange(new byte[12]);
                     break;
                 default:
                     ls.AddRange(new byte[12]); break;

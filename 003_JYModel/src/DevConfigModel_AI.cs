@@ -64,8 +64,7 @@ namespace JYModel
                     break;
                 case 4:
                     // Type 4 drives an analog output from the 11-byte mode4 block and reads no
-                    // relay action; it also asks for index + 15 bytes, so the last slot of a
-                    // buffer is skipped.
+                    // relay action.
                     mode4.Update(info, index + 3);
                     break;
             }
@@ -225,8 +224,7 @@ namespace JYModel
 		{
 			if (src == null)
 				return;
-			// Asks for 12 bytes although only 11 are read.
-			if (src.Length < index + 12)
+			if (src.Length < index + 11)
 				return;
 
 			ruletype = src[index] >> 6;

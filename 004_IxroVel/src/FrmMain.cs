@@ -205,6 +205,8 @@ namespace IxroVel
             }
 
             this.tprogressbar.Value = value;
+            tprogressbar.Text = value.ToString();
+            tprogressbar.Visible = value != -1;
         }
 
         private void FrameInfoShow(string value)

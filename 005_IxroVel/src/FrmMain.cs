@@ -54,8 +54,6 @@ namespace IxroVel
             SolnoVik.Sys.CSysDelegateEvent.DebugInfoThread += DebugInfoShow;
             SolnoVik.Sys.CSysDelegateEvent.StatusInfoThread += StatusInfoShow;
             SolnoVik.Sys.CSysDelegateEvent.ProgressInfoThread += ProgressInfoShow;
-            //初始化屏幕
-            ShowScreen(0);
         }
 
         /// <summary>
@@ -113,9 +111,7 @@ namespace IxroVel
                     {
                         tprogressbar.Value = value;
                         tprogressbar.Text = value.ToString();
-                        // A value of -1 hides the bar, and any other value shows it. Only this
-                        // marshalled path changes visibility; the direct path below sets Value
-                        // only.
+                        // A value of -1 hides the bar, and any other value shows it.
                         if (value == -1)
                         {
                             tprogressbar.Visible = false;
@@ -129,6 +125,8 @@ namespace IxroVel
             else
             {
                 tprogressbar.Value = value;
+                tprogressbar.Text = value.ToString();
+                tprogressbar.Visible = value != -1;
             }
         }
 

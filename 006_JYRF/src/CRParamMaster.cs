@@ -305,8 +305,8 @@ namespace JYRF
             int bw = SignalBw[0] + 6;
             int fixlen = 0;
             int[] ibw = new int[] { 125000 / 2, 125000, 250000, 500000 };
-            // These SF/bandwidth pairs turn on the low-data-rate correction, which reduces the
-            // symbol divisor by 2.
+            // These SF/bandwidth pairs turn on the low-data-rate correction, which makes the
+            // symbol divisor 4 * (SF - 2).
             if ((bw == 6 && (spreadfactor == 10 || spreadfactor == 11 || spreadfactor == 12)) ||
                 (bw == 7 && (spreadfactor == 11 || spreadfactor == 12)) ||
                 (bw == 8 && (spreadfactor == 12)))
@@ -314,7 +314,7 @@ namespace JYRF
                 fixlen = 1;
             }
             // The ceiling result is multiplied by 5, taking the coding rate as 4/5.
-            double tmp = (Math.Ceiling((double)(8 * paylen - 4 * spreadfactor + 28 + 16) / (double)(4 *spreadfactor - (fixlen > 0 ? 2 : 0)))) * 5;
+            double tmp = (Math.Ceiling((double)(8 * paylen - 4 * spreadfactor + 28 + 16) / (double)(4 *spreadfactor - (fixlen > 0 ? 8 : 0)))) * 5;
             double paylen1 = 8 + (tmp > 0 ? tmp : 0);
             // Time = (12.25 preamble symbols + payload symbols) * 2^SF / bandwidth. SignalBw is
             // masked to 0..3 so the table lookup stays in range.
