@@ -235,12 +235,7 @@ namespace Tests
             try
             {
                 main.Show();
-                for (int i = 0; i < 50 && CSysDelegateEvent.ProgressInfoThread?.GetInvocationList().Any(d => d.Target == main) != true; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                Assert.True(CSysDelegateEvent.ProgressInfoThread.GetInvocationList().Any(d => d.Target == main), "Shown");
+                Assert.True(ViewPagesTests.Pump(() => CSysDelegateEvent.ProgressInfoThread?.GetInvocationList().Any(d => d.Target == main) == true), "Shown");
                 Assert.Single(Ctl<Control>(main, "tabPanelSerial").Controls.OfType<FrmConnSet>());
             }
             finally

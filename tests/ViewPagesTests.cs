@@ -43,7 +43,7 @@ namespace Tests
         static string Cell(Form f, int row, string col) => Convert.ToString((Grid(f).Rows[row] as GridRow)[col].Value);
         static string Column(Form f, string col) => string.Join(" ", Enumerable.Range(0, Grid(f).Rows.Count).Select(i => Cell(f, i, col)));
 
-        static bool Pump(Func<bool> until, int ms = 5000)
+        internal static bool Pump(Func<bool> until, int ms = 5000)
         {
             for (int i = 0; i < ms / 10 && !until(); i++)
             {

@@ -120,8 +120,6 @@ namespace JYModel
                     ls.AddRange(oprDO.ToByte());
                     break;
                 case 4:
-                    ls.AddRange(new byte[12]);
-                    break;
                 case 5:
                     ls.AddRange(new byte[12]);
                     break;
