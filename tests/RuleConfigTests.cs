@@ -230,7 +230,7 @@ namespace Tests
         public void Main005_Start_EmbedsConnectionPageOnce()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-            string exe = Path.GetFullPath(Path.Combine(bin, "../../../../005_IxroVel/bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48/IxroVel005.exe"));
+            string exe = Path.GetFullPath(Path.Combine(bin, "../../../../IxroVel005/bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48/IxroVel005.exe"));
             Form main = (Form)Activator.CreateInstance(Assembly.LoadFrom(exe).GetType("IxroVel.FrmMain"));
             try
             {
