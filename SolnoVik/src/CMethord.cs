@@ -14,11 +14,11 @@ namespace SolnoVik
         }
 
         /// <summary>
-        /// 4 bytes; flag true = big-endian (high byte first), false = little-endian.
+        /// 4 bytes; bigendian true = big-endian (high byte first), false = little-endian.
         /// </summary>
-        public static int bytetolong(byte[] src, int index, bool flag)
+        public static int bytetolong(byte[] src, int index, bool bigendian)
         {
-            if (flag)
+            if (bigendian)
                 return src[index] << 24 | src[index + 1] << 16 | src[index + 2] << 8 | src[index + 3];
             return src[index + 3] << 24 | src[index + 2] << 16 | src[index + 1] << 8 | src[index];
         }
@@ -26,9 +26,9 @@ namespace SolnoVik
         /// <summary>
         /// IEEE float from 4 bytes, byte order as bytetolong.
         /// </summary>
-        public static float bytetofloat(byte[] src, int index, bool flag)
+        public static float bytetofloat(byte[] src, int index, bool bigendian)
         {
-            return BitConverter.ToSingle(BitConverter.GetBytes(bytetolong(src, index, flag)), 0);
+            return BitConverter.ToSingle(BitConverter.GetBytes(bytetolong(src, index, bigendian)), 0);
         }
 
         public static byte[] CopyByte(byte[] src, int start, int len)
