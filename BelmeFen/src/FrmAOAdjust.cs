@@ -61,20 +61,20 @@ namespace BelmeFen
                         {
                             // The register number is read from the first six characters onward. A
                             // number outside all three ranges below gets no message and no beep.
-                            int bh = SolnoVik.Util.Util.ToInt32(opr.Substring(6), 0);
+                            int addr = SolnoVik.Util.Util.ToInt32(opr.Substring(6), 0);
                             // These ranges line up with the write addresses: calibration
                             // 2200–2239, reference outputs 2100–2109, and test outputs 2000–2009.
-                            if (bh >= 2200 && bh <= 2240)
+                            if (addr >= 2200 && addr <= 2240)
                             {
                                 CSysDelegateEvent.ShowDebugInfo("校准成功");
                                 SystemSounds.Beep.Play();
                             }
-                            else if(bh >= 2100 && bh <= 2110)
+                            else if(addr >= 2100 && addr <= 2110)
                             {
                                 CSysDelegateEvent.ShowDebugInfo("校准已输出");
                                 SystemSounds.Beep.Play();
                             }
-                            else if(bh >= 2000 && bh < 2010)
+                            else if(addr >= 2000 && addr < 2010)
                             {
                                 CSysDelegateEvent.ShowDebugInfo("测试输出已响应");
                                 SystemSounds.Beep.Play();
@@ -118,18 +118,18 @@ namespace BelmeFen
         private void ClearButton()
         {
             // Every ButtonX in both panels is reset, including the step buttons.
-            foreach (Control bh in this.panelEx500.Controls)
+            foreach (Control ctrl in this.panelEx500.Controls)
             {
-                if (bh is ButtonX)
+                if (ctrl is ButtonX)
                 {
-                    (bh as ButtonX).ColorTable = eButtonColor.BlueOrb;
+                    (ctrl as ButtonX).ColorTable = eButtonColor.BlueOrb;
                 }
             }
-            foreach (Control bh in this.panelEx2500.Controls)
+            foreach (Control ctrl in this.panelEx2500.Controls)
             {
-                if (bh is ButtonX)
+                if (ctrl is ButtonX)
                 {
-                    (bh as ButtonX).ColorTable = eButtonColor.BlueOrb;
+                    (ctrl as ButtonX).ColorTable = eButtonColor.BlueOrb;
                 }
             }
         }
@@ -235,62 +235,62 @@ namespace BelmeFen
         {
             // Hooking every button and text box lets the wheel adjust the value wherever the
             // pointer is in that panel.
-            foreach (Control bh in this.panelEx500.Controls)
+            foreach (Control ctrl in this.panelEx500.Controls)
             {
-                if (bh is ButtonX)
+                if (ctrl is ButtonX)
                 {
-                    (bh as ButtonX).MouseWheel += this.TxtAdjustVal1_MouseWheel;
+                    (ctrl as ButtonX).MouseWheel += this.TxtAdjustVal1_MouseWheel;
                 }
-                if (bh is TextBoxX)
+                if (ctrl is TextBoxX)
                 {
-                    (bh as TextBoxX).MouseWheel += this.TxtAdjustVal1_MouseWheel;
+                    (ctrl as TextBoxX).MouseWheel += this.TxtAdjustVal1_MouseWheel;
                 }
             }
-            foreach (Control bh in this.panelEx2500.Controls)
+            foreach (Control ctrl in this.panelEx2500.Controls)
             {
-                if (bh is ButtonX)
+                if (ctrl is ButtonX)
                 {
-                    (bh as ButtonX).MouseWheel += this.TxtAdjustVal2_MouseWheel;
+                    (ctrl as ButtonX).MouseWheel += this.TxtAdjustVal2_MouseWheel;
                 }
-                if (bh is TextBoxX)
+                if (ctrl is TextBoxX)
                 {
-                    (bh as TextBoxX).MouseWheel += this.TxtAdjustVal2_MouseWheel;
+                    (ctrl as TextBoxX).MouseWheel += this.TxtAdjustVal2_MouseWheel;
                 }
             }
         }
 
         private void btnModifyVal1_Click(object sender, EventArgs e)
         {
-            int num = SolnoVik.Util.Util.ToInt16((sender as ButtonX).Tag, 0);
-            int num2 = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal1.Text, 0);
-            this.txtAdjustVal1.Text = (num2 + num).ToString();
+            int step = SolnoVik.Util.Util.ToInt16((sender as ButtonX).Tag, 0);
+            int val = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal1.Text, 0);
+            this.txtAdjustVal1.Text = (val + step).ToString();
         }
 
         private void btnModifyVal2_Click(object sender, EventArgs e)
         {
-            int num = SolnoVik.Util.Util.ToInt16((sender as ButtonX).Tag, 0);
-            int num2 = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal2.Text, 0);
-            this.txtAdjustVal2.Text = (num2 + num).ToString();
+            int step = SolnoVik.Util.Util.ToInt16((sender as ButtonX).Tag, 0);
+            int val = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal2.Text, 0);
+            this.txtAdjustVal2.Text = (val + step).ToString();
         }
 
         private DateTime prev1time = DateTime.Now;
         private DateTime prev2time = DateTime.Now;
         private void TxtAdjustVal1_MouseWheel(object sender, MouseEventArgs e)
         {
-            int num2 = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal1.Text, 0);
+            int val = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal1.Text, 0);
             // One wheel notch is 120, so each notch changes the value by 1. A partial delta below
             // 120 truncates to 0.
-            num2 += e.Delta / 120;
+            val += e.Delta / 120;
             prev1time = DateTime.Now;
-            this.txtAdjustVal1.Text = num2.ToString();
+            this.txtAdjustVal1.Text = val.ToString();
         }
 
         private void TxtAdjustVal2_MouseWheel(object sender, MouseEventArgs e)
         {
-            int num2 = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal2.Text, 0);
-            num2 += e.Delta / 120;
+            int val = SolnoVik.Util.Util.ToInt16(this.txtAdjustVal2.Text, 0);
+            val += e.Delta / 120;
             prev2time = DateTime.Now;
-            this.txtAdjustVal2.Text = num2.ToString();
+            this.txtAdjustVal2.Text = val.ToString();
         }
     }
 }
