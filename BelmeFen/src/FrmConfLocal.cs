@@ -26,18 +26,18 @@ namespace BelmeFen
             // Spreading factor items are stored as 7 plus the list index. Bandwidth and the serial
             // combos store the list index itself, so reordering any of these lists changes the
             // number written to the module.
-            string[] p = { "7", "8", "9", "10", "11", "12" };
-            string[] s = { "62.5 KHz", "125 KHz", "250 KHz", "500 KHz" };
+            string[] factors = { "7", "8", "9", "10", "11", "12" };
+            string[] bandwidths = { "62.5 KHz", "125 KHz", "250 KHz", "500 KHz" };
             // Index 3 selects spreading factor 10. Channel 2 starts at index 5, which is 12.
             // Bandwidth index 1 is 125 KHz.
-            ComboBoxExAppend(cbxSpreadingFactor, 3, p);
-            ComboBoxExAppend(cbxSpreadingFactor2, 5, p);
-            ComboBoxExAppend(cbxSpreadingFactor3, 3, p);
-            ComboBoxExAppend(cbxSpreadingFactor4, 3, p);
-            ComboBoxExAppend(cbxSignalBw, 1, s);
-            ComboBoxExAppend(cbxSignalBw2, 1, s);
-            ComboBoxExAppend(cbxSignalBw3, 1, s);
-            ComboBoxExAppend(cbxSignalBw4, 1, s);
+            ComboBoxExAppend(cbxSpreadingFactor, 3, factors);
+            ComboBoxExAppend(cbxSpreadingFactor2, 5, factors);
+            ComboBoxExAppend(cbxSpreadingFactor3, 3, factors);
+            ComboBoxExAppend(cbxSpreadingFactor4, 3, factors);
+            ComboBoxExAppend(cbxSignalBw, 1, bandwidths);
+            ComboBoxExAppend(cbxSignalBw2, 1, bandwidths);
+            ComboBoxExAppend(cbxSignalBw3, 1, bandwidths);
+            ComboBoxExAppend(cbxSignalBw4, 1, bandwidths);
             ComboBoxExAppend(cbxworkmode, 0, new string[] { "标准子机", "低功耗子机", "超级低功耗子机", "主机" });
             // Index 0 and index 3 both read 9600 but carry different stored values, 0 and 3.
             ComboBoxExAppend(cbxBaudRate, 0, new string[] { "9600(默认)", "2400", "4800", "9600", "19200", "38400", "115200", "57600", "56000", "14400", "1200" });
