@@ -217,8 +217,7 @@ namespace BelmeFen
             CModbusReg reg = new CModbusReg(0xFE, CModbusCode.write_n_reg, 1009, 1, val);
             CEquipServer.equipinfo.AddModebusReg(reg);
 
-            byte[] by = null;
-            CModbusReg reg1 = new CModbusReg(0xFE, CModbusCode.read_n_reg, 1009, 1, by);
+            CModbusReg reg1 = new CModbusReg(0xFE, CModbusCode.read_n_reg, 1009, 1, (byte[])null);
             CEquipServer.equipinfo.AddModebusReg(reg1);
         }
 
