@@ -108,7 +108,7 @@ namespace IxroVel
             this.metroShellMain.TabIndex = 0;
             this.metroShellMain.TabStripFont = new System.Drawing.Font("Segoe UI", 10.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.metroShellMain.SelectedTabChanged += new System.EventHandler(this.metroShellMain_SelectedTabChanged);
-            this.metroShellMain.HelpButtonClick += new System.EventHandler(this.metroShell1_HelpButtonClick);
+            this.metroShellMain.HelpButtonClick += new System.EventHandler(this.metroShellMain_HelpButtonClick);
             // 
             // tabPanelPTAdjustMore
             // 

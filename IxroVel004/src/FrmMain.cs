@@ -223,7 +223,7 @@ namespace IxroVel
             lblFrame.Text = value;
         }
 
-        private void metroShell1_HelpButtonClick(object sender, EventArgs e)
+        private void metroShellMain_HelpButtonClick(object sender, EventArgs e)
         {
             Process.Start("http://www.helpdesk.example/software/DDLC/help.html");
         }
