@@ -248,15 +248,15 @@ namespace JYRF
         string mathrffreq(uint seed, int bw)
         {
             uint[] abw = new uint[] { 62500u, 125000u, 250000u, 500000u };
-            uint fft = abw[bw] / 3;
-            uint channels = (uint)(6100000 / (float)fft);
+            uint step = abw[bw] / 3;
+            uint channels = (uint)(6100000 / (float)step);
             uint down = seed % channels;
             // The uplink channel is offset by 34 channels from the downlink channel, wrapping
             // modulo the channel count.
             uint up = (seed + 34) % channels;
-            uint downrfff = down * fft;
-            uint uprffff = up * fft;
-            return String.Format("上行/下行 ({0} / {1})或({2} / {3})", mathfreq(downrfff), mathfreq(uprffff), mathfreq2(downrfff), mathfreq2(uprffff));
+            uint downoffset = down * step;
+            uint upoffset = up * step;
+            return String.Format("上行/下行 ({0} / {1})或({2} / {3})", mathfreq(downoffset), mathfreq(upoffset), mathfreq2(downoffset), mathfreq2(upoffset));
         }
         uint mathfreq(uint freq)
         {
