@@ -260,7 +260,6 @@ namespace JYRF
         }
         uint mathfreq(uint freq)
         {
-            ulong vf = freq;
             int basefreq;
             // Offsets up to 3.05 MHz sit above 434.5 MHz; larger offsets start from 430.1 MHz.
             if (freq <= 3050000u)
@@ -271,11 +270,10 @@ namespace JYRF
             {
                 basefreq = 430100000;
             }
-            return (uint)((long)vf + basefreq);
+            return (uint)(freq + basefreq);
         }
         uint mathfreq2(uint freq)
         {
-            ulong vf = freq;
             int basefreq;
             if (freq <= 3050000u)
             {
@@ -285,7 +283,7 @@ namespace JYRF
             {
                 basefreq = 486100000;
             }
-            return (uint)((long)vf + basefreq);
+            return (uint)(freq + basefreq);
         }
 
 
