@@ -301,7 +301,7 @@ namespace JYRF
             paylen = 2 + (((pklen - 2) + 7) >> 3 << 3);
             int spreadfactor = SpreadingFactor[0];
             int bw = SignalBw[0] + 6;
-            int fixlen = 0;
+            int lowdatarate = 0;
             int[] ibw = new int[] { 125000 / 2, 125000, 250000, 500000 };
             // These SF/bandwidth pairs turn on the low-data-rate correction, which makes the
             // symbol divisor 4 * (SF - 2).
@@ -309,10 +309,10 @@ namespace JYRF
                 (bw == 7 && (spreadfactor == 11 || spreadfactor == 12)) ||
                 (bw == 8 && (spreadfactor == 12)))
             {
-                fixlen = 1;
+                lowdatarate = 1;
             }
             // The ceiling result is multiplied by 5, taking the coding rate as 4/5.
-            double tmp = (Math.Ceiling((double)(8 * paylen - 4 * spreadfactor + 28 + 16) / (double)(4 *spreadfactor - (fixlen > 0 ? 8 : 0)))) * 5;
+            double tmp = (Math.Ceiling((double)(8 * paylen - 4 * spreadfactor + 28 + 16) / (double)(4 *spreadfactor - (lowdatarate > 0 ? 8 : 0)))) * 5;
             double paylen1 = 8 + (tmp > 0 ? tmp : 0);
             // Time = (12.25 preamble symbols + payload symbols) * 2^SF / bandwidth. SignalBw is
             // masked to 0..3 so the table lookup stays in range.
@@ -321,13 +321,13 @@ namespace JYRF
         }
         public string GetSerialtime(int sendlen)
         {
-            int[] ibw = new int[] { 9600, 2400, 4800, 9600, 19200, 38400, 115200, 57600, 56000, 14400, 1200 };
+            int[] baud = new int[] { 9600, 2400, 4800, 9600, 19200, 38400, 115200, 57600, 56000, 14400, 1200 };
             // serialconfig[0] indexes the baud table; index 0 and index 3 both mean 9600.
             if (serialconfig[0] < 0 || serialconfig[0] >= 11)
                 return "";
             // 11 bits are counted per byte. Integer division truncates. Example: 100 bytes at 9600
             // baud gives 114 ms.
-            return (1000*sendlen*11/ibw[serialconfig[0]]).ToString("F0") + "ms";
+            return (1000*sendlen*11/baud[serialconfig[0]]).ToString("F0") + "ms";
         }
     }
 }
