@@ -238,11 +238,11 @@ namespace JYRF
             Init_RqCode(0x08);
             vbyte = new byte[9];
             // GetKey must return at least 8 bytes, or the copy below throws.
-            byte[] info2 = CRFCode.GetKey(info);
+            byte[] key = CRFCode.GetKey(info);
             vbyte[0] = 0x31;
             for (int i = 0; i < 8; i++)
             {
-                vbyte[1 + i] = info2[i];
+                vbyte[1 + i] = key[i];
             }
 
         }
