@@ -55,7 +55,7 @@ namespace JYRF
             {
                 return null;
             }
-            t.isSleep = (vsrc[0] & 0x40) == 0x40 ? true : false;
+            t.isSleep = (vsrc[0] & 0x40) == 0x40;
             t.channel = (vsrc[0] >> 4) & 0x3;
             t.area = vsrc[0] & 0xF;
             t.len = vsrc[1];
