@@ -81,7 +81,7 @@ namespace JYModel
                 return "0.1秒";
             else if (holdtime > 60)
                 return "10秒";
-            return ((float)((float)holdtime / 10.0)).ToString("f1") + "秒";
+            return ((float)(holdtime / 10.0)).ToString("f1") + "秒";
         }
 
         /// <summary>

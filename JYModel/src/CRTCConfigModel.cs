@@ -37,7 +37,7 @@ namespace JYModel
         /// </summary>
         public byte[] ToByte()
         {
-            byte[] data = new byte[] { (byte)year, (byte)month, (byte)mday, (byte)hour, (byte)minuter, (byte)second,0,0,0,0,0, (byte)0 };
+            byte[] data = new byte[] { (byte)year, (byte)month, (byte)mday, (byte)hour, (byte)minuter, (byte)second,0,0,0,0,0, 0 };
             data[6] = (byte)(year2);
             data[7] = (byte)(month2);
             data[8] = (byte)(mday2);

@@ -86,7 +86,7 @@ namespace JYModel
             byte tmp = (byte)(oprmode << 5);
             if (oprMore)
                 tmp |= 0x10;
-            tmp |= (byte)(oprDO.oprmode);
+            tmp |= oprDO.oprmode;
             lstSend.Add(tmp);
 
             lstSend.Add((byte)((channelmathtype << 5) | channelio));

@@ -71,7 +71,7 @@ namespace JYModel
 					sb.Append(string.Format("{0}{1}[场景{2}]", strtmp[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(dosel)));
 					break;
 				case 6:
-					sb.Append(string.Format("预留"));
+					sb.Append("预留");
 					break;
 				case 7:
 					sb.Append(string.Format("{0}{1}[输出{3}][通道{2}]", strtmp[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(aosel), aovalue));
