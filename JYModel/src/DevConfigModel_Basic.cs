@@ -44,7 +44,6 @@ namespace JYModel
 		public string ToString(bool eventmode)
 		{
             StringBuilder sb = new StringBuilder();
-			string[] strtmp = oprmodestr;
 
             sb.Append(eventmode ? "【重复执行】" : "【单次执行】");
 
@@ -56,25 +55,25 @@ namespace JYModel
 			{
 				case 0:
 					// Disabled returns without the prefix already appended.
-					return strtmp[0];
+					return oprmodestr[0];
 				case 1:
 				case 2:
-					sb.Append(string.Format("{0}{1}[通道{2}]", strtmp[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(dosel)));
+					sb.Append(string.Format("{0}{1}[通道{2}]", oprmodestr[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(dosel)));
 
 					break;
 				case 3:
-					sb.Append(string.Format("{0}[通道{1}]", strtmp[modetype], SolnoVik.Methord.CHex.GetBits(dosel)));
+					sb.Append(string.Format("{0}[通道{1}]", oprmodestr[modetype], SolnoVik.Methord.CHex.GetBits(dosel)));
 					break;
 				case 4:
 				case 5:
 					// Scene actions reuse dosel as a scene bit mask.
-					sb.Append(string.Format("{0}{1}[场景{2}]", strtmp[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(dosel)));
+					sb.Append(string.Format("{0}{1}[场景{2}]", oprmodestr[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(dosel)));
 					break;
 				case 6:
 					sb.Append("预留");
 					break;
 				case 7:
-					sb.Append(string.Format("{0}{1}[输出{3}][通道{2}]", strtmp[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(aosel), aovalue));
+					sb.Append(string.Format("{0}{1}[输出{3}][通道{2}]", oprmodestr[modetype], oprtime == 0 ? "" : ((float)oprtime / 10.0).ToString("f1") + "秒", SolnoVik.Methord.CHex.GetBits(aosel), aovalue));
 					break;
 			}
 
