@@ -43,22 +43,22 @@ namespace JYModel
         /// </summary>
         public static string GetHoldTime(int holdtime)
         {
-            int tmp = holdtime & 0x3f;
+            int count = holdtime & 0x3f;
             string ret = "";
             // Values above 255 give a unit index over 3 and fall through to an empty string.
             switch (holdtime >> 6)
             {
                 case 0:
-                    ret = ((float)(tmp / 10.0)).ToString("f1") + "秒";
+                    ret = ((float)(count / 10.0)).ToString("f1") + "秒";
                     break;
                 case 1:
-                    ret = tmp.ToString() + "秒";
+                    ret = count.ToString() + "秒";
                     break;
                 case 2:
-                    ret = tmp.ToString() + "分钟";
+                    ret = count.ToString() + "分钟";
                     break;
                 case 3:
-                    ret = (tmp * 10).ToString() + "分钟";
+                    ret = (count * 10).ToString() + "分钟";
                     break;
             }
             return ret;

@@ -249,11 +249,11 @@ namespace JYModel
             List<byte> ls = new List<byte>();
 
             ls.Add(0);
-            byte data = (byte)(oprmode << 5);
+            byte flags = (byte)(oprmode << 5);
             if (oprMore)
-                data |= (byte)(1 << 4);
-            data |= oprDO.oprmode;
-            ls.Add(data);
+                flags |= (byte)(1 << 4);
+            flags |= oprDO.oprmode;
+            ls.Add(flags);
 
             switch (oprmode)
             {

@@ -95,11 +95,11 @@ namespace JYModel
             List<byte> ls = new List<byte>();
 
             ls.Add(0);
-            byte data = (byte)(oprmode << 5);
+            byte flags = (byte)(oprmode << 5);
             if (oprMore)
-                data |= (byte)(1 << 4);
-            data |= oprDO.oprmode;
-            ls.Add(data);
+                flags |= (byte)(1 << 4);
+            flags |= oprDO.oprmode;
+            ls.Add(flags);
 
             switch (oprmode)
             {
@@ -1008,12 +1008,12 @@ namespace JYModel
             string strName = strlogictype[logictype];
             if (logictype == 0)
                 return strName;
-            string str1 = CLogicParam.getrule(ruletypes[0], rules[0]);
-            string str2 = CLogicParam.getrule(ruletypes[1], rules[1]);
-            string str3 = CLogicParam.getrule(ruletypes[2], rules[2]);
-            strName = strName.Replace("X1", str1);
-            strName = strName.Replace("X2", str2);
-            strName = strName.Replace("X3", str3);
+            string x1 = CLogicParam.getrule(ruletypes[0], rules[0]);
+            string x2 = CLogicParam.getrule(ruletypes[1], rules[1]);
+            string x3 = CLogicParam.getrule(ruletypes[2], rules[2]);
+            strName = strName.Replace("X1", x1);
+            strName = strName.Replace("X2", x2);
+            strName = strName.Replace("X3", x3);
 
             strName = string.Format("{0}  【保持时间{1}触发，退出时间{2}】", strName, CLogicParam.GetHoldTime(holdtime), CLogicParam.GetUNHoldTime(holdtime));
             

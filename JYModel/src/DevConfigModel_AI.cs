@@ -83,11 +83,11 @@ namespace JYModel
 
             // oprmode above 7, channelio above 31 or an action mode above 15 spill into the
             // neighbouring bits because no mask is applied.
-            byte tmp = (byte)(oprmode << 5);
+            byte flags = (byte)(oprmode << 5);
             if (oprMore)
-                tmp |= 0x10;
-            tmp |= oprDO.oprmode;
-            lstSend.Add(tmp);
+                flags |= 0x10;
+            flags |= oprDO.oprmode;
+            lstSend.Add(flags);
 
             lstSend.Add((byte)((channelmathtype << 5) | channelio));
 

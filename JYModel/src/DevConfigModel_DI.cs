@@ -46,11 +46,11 @@ namespace JYModel
             List<byte> lstSend = new List<byte>();
             lstSend.Add(0);
 
-            byte tmp = (byte)(oprmode << 5);
+            byte flags = (byte)(oprmode << 5);
             if (oprMore)
-                tmp |= 0x10;
-			tmp |= oprDO.oprmode;
-			lstSend.Add(tmp);
+                flags |= 0x10;
+			flags |= oprDO.oprmode;
+			lstSend.Add(flags);
 
 
             lstSend.AddRange(mode1.ToByte());
