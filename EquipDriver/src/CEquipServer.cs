@@ -280,28 +280,28 @@ namespace EquipDriver
         /// </summary>
         internal static byte[] TakeRF(CLink link)
         {
-            List<byte> b = link.rbuf;
-            int i = b.IndexOf(0x5A);
-            b.RemoveRange(0, i < 0 ? b.Count : i);
-            if (b.Count < 3)
+            List<byte> rbuf = link.rbuf;
+            int i = rbuf.IndexOf(0x5A);
+            rbuf.RemoveRange(0, i < 0 ? rbuf.Count : i);
+            if (rbuf.Count < 3)
             {
                 return null;
             }
-            int len = b[2] < 5 ? 1 : b[2] + 1;
-            if (b.Count < len)
+            int len = rbuf[2] < 5 ? 1 : rbuf[2] + 1;
+            if (rbuf.Count < len)
             {
                 return null;
             }
-            if (b.Count < len + 2)
+            if (rbuf.Count < len + 2)
             {
                 link.ReadMore(20);
             }
-            if (b.Count >= len + 2 && b[len] == 0xBB)
+            if (rbuf.Count >= len + 2 && rbuf[len] == 0xBB)
             {
                 len += 2;
             }
-            byte[] frame = b.GetRange(0, len).ToArray();
-            b.RemoveRange(0, len);
+            byte[] frame = rbuf.GetRange(0, len).ToArray();
+            rbuf.RemoveRange(0, len);
             Rcv(frame);
             return frame;
         }
@@ -309,49 +309,49 @@ namespace EquipDriver
         /// <summary>
         /// 应答帧应有的长度（按功能码），字节不够判断时返回 0
         /// </summary>
-        internal static int RTULength(List<byte> b)
+        internal static int RTULength(List<byte> buf)
         {
-            if (b.Count < 2)
+            if (buf.Count < 2)
                 return 0;
-            if ((b[1] & 0x80) != 0)
+            if ((buf[1] & 0x80) != 0)
                 return 5;
-            if (b[1] == 0x03 || b[1] == 0x04)
-                return b.Count < 3 ? 0 : 5 + b[2];
+            if (buf[1] == 0x03 || buf[1] == 0x04)
+                return buf.Count < 3 ? 0 : 5 + buf[2];
             return 8;
         }
 
         /// <summary>
         /// 解析 RTU 应答：校验 CRC，rq 不为 null 时核对从站和功能码。读应答 regnum = 字节数/2
         /// </summary>
-        internal static CModbusReg ParseRTU(byte[] f, int slave, CModbusReg rq, out string err)
+        internal static CModbusReg ParseRTU(byte[] frame, int slave, CModbusReg rq, out string err)
         {
             err = "";
-            int len = f == null ? 0 : RTULength(new List<byte>(f));
-            if (len < 5 || f.Length < len)
+            int len = frame == null ? 0 : RTULength(new List<byte>(frame));
+            if (len < 5 || frame.Length < len)
             {
                 err = "长度不足";
                 return null;
             }
-            if (CMBRTU.CRC16(f, 0, len - 2) != (f[len - 2] | f[len - 1] << 8))
+            if (CMBRTU.CRC16(frame, 0, len - 2) != (frame[len - 2] | frame[len - 1] << 8))
             {
                 err = "CRC错误";
                 return null;
             }
-            if (rq != null && (f[0] != slave || (f[1] & 0x7F) != (int)rq.code))
+            if (rq != null && (frame[0] != slave || (frame[1] & 0x7F) != (int)rq.code))
             {
                 err = "应答与请求不符";
                 return null;
             }
-            if ((f[1] & 0x80) != 0)
+            if ((frame[1] & 0x80) != 0)
             {
-                err = "异常码" + f[2];
+                err = "异常码" + frame[2];
                 return null;
             }
-            if (f[1] == 0x03 || f[1] == 0x04)
+            if (frame[1] == 0x03 || frame[1] == 0x04)
             {
-                return new CModbusReg(f[0], (CModbusCode)f[1], rq != null ? rq.regstart : 0, f[2] / 2, CMethord.CopyByte(f, 3, f[2]));
+                return new CModbusReg(frame[0], (CModbusCode)frame[1], rq != null ? rq.regstart : 0, frame[2] / 2, CMethord.CopyByte(frame, 3, frame[2]));
             }
-            return new CModbusReg(f[0], (CModbusCode)f[1], f[2] << 8 | f[3], f[4] << 8 | f[5], (byte[])null);
+            return new CModbusReg(frame[0], (CModbusCode)frame[1], frame[2] << 8 | frame[3], frame[4] << 8 | frame[5], (byte[])null);
         }
 
         static void Send(CLink link, byte[] frame)
