@@ -315,7 +315,7 @@ namespace EquipDriver
                 return 0;
             if ((buf[1] & 0x80) != 0)
                 return 5;
-            if (buf[1] == 0x03 || buf[1] == 0x04)
+            if ((CModbusCode)buf[1] == CModbusCode.READ_HOLDING || (CModbusCode)buf[1] == CModbusCode.eMBFuncReadInputRegister)
                 return buf.Count < 3 ? 0 : 5 + buf[2];
             return 8;
         }
@@ -347,7 +347,7 @@ namespace EquipDriver
                 err = "异常码" + frame[2];
                 return null;
             }
-            if (frame[1] == 0x03 || frame[1] == 0x04)
+            if ((CModbusCode)frame[1] == CModbusCode.READ_HOLDING || (CModbusCode)frame[1] == CModbusCode.eMBFuncReadInputRegister)
             {
                 return new CModbusReg(frame[0], (CModbusCode)frame[1], rq != null ? rq.regstart : 0, frame[2] / 2, CMethord.CopyByte(frame, 3, frame[2]));
             }
