@@ -164,49 +164,49 @@ namespace EquipDriver {
             if (nodeconfig == null) {
                 return s;
             }
-            // Despite its name, this value is in seconds until it is multiplied by 1000 below.
-            int msec = 2 * 60;//缺省2分钟 
+            // The reporting period, in seconds until it is multiplied by 1000 below.
+            int period = 2 * 60;//缺省2分钟 
 
             // Each configuration type carries its own reporting period. A type not listed here
             // keeps the two-minute default.
             if (nodeconfig != null) {
                 if (nodeconfig is JYRF.CRFConfigPump) {
-                    msec = (nodeconfig as JYRF.CRFConfigPump).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigPump).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigBiliPump) {
-                    msec = (nodeconfig as JYRF.CRFConfigBiliPump).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigBiliPump).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigD2D) {
-                    msec = (nodeconfig as JYRF.CRFConfigD2D).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigD2D).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigDAM) {
-                    msec = (nodeconfig as JYRF.CRFConfigDAM).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigDAM).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigHome) {
-                    msec = (nodeconfig as JYRF.CRFConfigHome).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigHome).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigSensro) {
-                    msec = (nodeconfig as JYRF.CRFConfigSensro).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigSensro).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigKTC) {
-                    msec = (nodeconfig as JYRF.CRFConfigKTC).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigKTC).TimingACK;
                 }
                 if (nodeconfig is JYRF.CRFConfigPT) {
-                    msec = (nodeconfig as JYRF.CRFConfigPT).TimingACK;
+                    period = (nodeconfig as JYRF.CRFConfigPT).TimingACK;
                 }
 
             }
             // A period of zero would make the modulo below divide by zero, so it is raised to one
             // second.
-            if (msec == 0) { msec = 1; }
-            msec = msec * 1000;//秒转换为毫秒
+            if (period == 0) { period = 1; }
+            period = period * 1000;//秒转换为毫秒
             int cntLen = nodeparam.GetTimeOnAir(20);
             //后面累加100毫秒 允许误差
             int spacingPerCNT = 100 * ((cntLen + 100) / 100);
             // Each address gets a spacing of ten slots, wrapped within the reporting period. For
             // example, with 300 ms slots, address 35 and a 120 s period, 105000 % 120000 = 105000.
             int offset = 10 * (spacingPerCNT) * this.addr;
-            offset = (offset) % msec;
+            offset = (offset) % period;
             // Every block of 30 addresses is shifted by one more slot, so the wrapped offsets of
             // later blocks do not land on earlier ones. Address 35 gets 300 more, giving 105300,
             // shown as "105.3s".
@@ -223,7 +223,7 @@ namespace EquipDriver {
                    // was already computed from the field.
                    int  addr = i * 10 + j;
                     int offset1 = 10 * (spacingPerCNT) * addr;
-                    offset1 = (offset1) % msec;
+                    offset1 = (offset1) % period;
                     offset1 += (addr / 30) * spacingPerCNT;
                     sb.Append((offset1 / 1000.0).ToString("F1") + "  ");
                 }
