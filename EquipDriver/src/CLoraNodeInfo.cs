@@ -41,14 +41,14 @@ namespace EquipDriver {
         /// </summary>
         /// <returns>名称</returns>
         public string GetName() {
-            int area1 = area;
+            int areacode = area;
             // The display name prefers the area code reported in the node's parameters over the
             // area given to the constructor.
             if (this.nodeparam != null) {
-                area1 = nodeparam.AreaCode;
+                areacode = nodeparam.AreaCode;
             }
             return string.Format("[{0} - {1}]",
-                area1.ToString("X2"),
+                areacode.ToString("X2"),
                 addr.ToString("000"));
         }
 
