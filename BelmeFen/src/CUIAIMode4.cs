@@ -61,45 +61,45 @@ namespace BelmeFen
 		{
 			get
 			{
-				CAIConfigMode4 cAIConfigMode = new CAIConfigMode4();
-				cAIConfigMode.channel = this.cbxChannelSel.SelectedIndex;
-				cAIConfigMode.aiRange = this.cbxAIRange.SelectedIndex != 0;
+				CAIConfigMode4 cfg = new CAIConfigMode4();
+				cfg.channel = this.cbxChannelSel.SelectedIndex;
+				cfg.aiRange = this.cbxAIRange.SelectedIndex != 0;
 				// Convert.ToInt16 throws on text outside -32768 to 32767.
-				cAIConfigMode.aiL = Convert.ToInt16(this.txtAI_L.Text);
-				cAIConfigMode.aiH = Convert.ToInt16(this.txtAI_H.Text);
-				cAIConfigMode.aoL = Convert.ToInt16(this.txtAO_L.Text);
-				cAIConfigMode.aoH = Convert.ToInt16(this.txtAO_H.Text);
-				cAIConfigMode.ruletype = this.cbxT1.SelectedIndex;
-				cAIConfigMode.rule = this.cbxC1.SelectedIndex;
+				cfg.aiL = Convert.ToInt16(this.txtAI_L.Text);
+				cfg.aiH = Convert.ToInt16(this.txtAI_H.Text);
+				cfg.aoL = Convert.ToInt16(this.txtAO_L.Text);
+				cfg.aoH = Convert.ToInt16(this.txtAO_H.Text);
+				cfg.ruletype = this.cbxT1.SelectedIndex;
+				cfg.rule = this.cbxC1.SelectedIndex;
 				// The low 6 bits hold the count (0 to 63), so a larger entry wraps: 70 is stored
 				// as 6. Text that is not a number throws FormatException.
-				cAIConfigMode.holdtime = (Convert.ToInt32(this.txtholdtime.Text) & 63);
+				cfg.holdtime = (Convert.ToInt32(this.txtholdtime.Text) & 63);
 				int selectedIndex = this.cbxSecMode.SelectedIndex;
 				if (selectedIndex >= 0 && selectedIndex <= 3)
 				{
 					// Bits 6 and 7 hold the unit index. For example, a count of 30 in unit 2 packs
 					// to 30 | (2 << 6) = 158.
-					cAIConfigMode.holdtime |= selectedIndex << 6;
+					cfg.holdtime |= selectedIndex << 6;
 				}
-				return cAIConfigMode;
+				return cfg;
 			}
 			set
 			{
-				CAIConfigMode4 cAIConfigMode = value;
-				this.cbxChannelSel.SelectedIndex = cAIConfigMode.channel;
-				this.cbxAIRange.SelectedIndex = (!cAIConfigMode.aiRange) ? 0 : 1;
-				this.txtAI_L.Text = cAIConfigMode.aiL.ToString();
-				this.txtAI_H.Text = cAIConfigMode.aiH.ToString();
-				this.txtAO_L.Text = cAIConfigMode.aoL.ToString();
-				this.txtAO_H.Text = cAIConfigMode.aoH.ToString();
+				CAIConfigMode4 cfg = value;
+				this.cbxChannelSel.SelectedIndex = cfg.channel;
+				this.cbxAIRange.SelectedIndex = (!cfg.aiRange) ? 0 : 1;
+				this.txtAI_L.Text = cfg.aiL.ToString();
+				this.txtAI_H.Text = cfg.aiH.ToString();
+				this.txtAO_L.Text = cfg.aoL.ToString();
+				this.txtAO_H.Text = cfg.aoH.ToString();
 				// The rule type is set first because a type change refills cbxC1; the rule is then
 				// picked from the new list.
-				this.cbxT1.SelectedIndex = cAIConfigMode.ruletype;
-				this.cbxC1.SelectedIndex = cAIConfigMode.rule;
+				this.cbxT1.SelectedIndex = cfg.ruletype;
+				this.cbxC1.SelectedIndex = cfg.rule;
 				// This unpacks the same layout. holdtime must stay below 256 so that the unit
 				// index is 0 to 3.
-				this.cbxSecMode.SelectedIndex = cAIConfigMode.holdtime >> 6;
-				this.txtholdtime.Text = (cAIConfigMode.holdtime & 63).ToString();
+				this.cbxSecMode.SelectedIndex = cfg.holdtime >> 6;
+				this.txtholdtime.Text = (cfg.holdtime & 63).ToString();
 			}
 		}
 
@@ -134,11 +134,11 @@ namespace BelmeFen
 		private void cbxT1_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int selectedIndex = ((ComboBoxEx)sender).SelectedIndex;
-			string[] array = null;
+			string[] names = null;
 			switch (selectedIndex)
 			{
 			case 0:
-				array = new string[]
+				names = new string[]
 				{
 					"false",
 					"true"
@@ -147,19 +147,19 @@ namespace BelmeFen
 			case 1:
 				// There is one entry for each item of the chosen kind configured in the device
 				// model.
-				array = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListRTCConfig.Count, "");
+				names = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListRTCConfig.Count, "");
 				break;
 			case 2:
-				array = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListDIConfig.Count, "");
+				names = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListDIConfig.Count, "");
 				break;
 			case 3:
-				array = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListAIConfig.Count, "");
+				names = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListAIConfig.Count, "");
 				break;
 			case 4:
-				array = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListSceneConfig.Count, "");
+				names = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListSceneConfig.Count, "");
 				break;
 			case 5:
-				array = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListSceneConfig2.Count, "");
+				names = CUIBasicFunc.GetChannelName("规则", 1, CEquipServer.equipinfo.m_model.ListSceneConfig2.Count, "");
 				break;
 			}
 			ComboBoxEx ruleCombo = this.cbxC1;
@@ -169,12 +169,10 @@ namespace BelmeFen
 				previousIndex = 0;
 			}
 			ruleCombo.Items.Clear();
-			ComboBox.ObjectCollection items = ruleCombo.Items;
-			object[] array2 = array;
-			items.AddRange(array2);
+			ruleCombo.Items.AddRange(names);
 			// If the previous selection is past the end of the new list, the selection falls back
 			// to the first entry, or to none when the list is empty.
-			ruleCombo.SelectedIndex = (previousIndex >= array.Length) ? (array.Length > 0 ? 0 : -1) : previousIndex;
+			ruleCombo.SelectedIndex = (previousIndex >= names.Length) ? (names.Length > 0 ? 0 : -1) : previousIndex;
 		}
 
 		protected override void Dispose(bool disposing)
