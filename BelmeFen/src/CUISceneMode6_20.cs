@@ -48,7 +48,7 @@ namespace BelmeFen
                 cls.ruletype = this.cbxTT1.SelectedIndex;
                 cls.rule = this.cbxC1.SelectedIndex;
                 // Stored as 1 or 0, while the setter treats any nonzero value as checked.
-                cls.ruletypedir = this.chkdir.Checked ? (byte)1 : (byte)0;
+                cls.ruletypedir = this.chkdir.Checked ? 1 : 0;
                 cls.mathtype = this.cbxMathMode.SelectedIndex;
 
                 cls.aitype[0] = (byte)this.cbxT1.SelectedIndex;
@@ -87,7 +87,7 @@ namespace BelmeFen
                 // type. Only then does the rule index point into the right list.
                 this.cbxTT1.SelectedIndex = cls.ruletype;
                 this.cbxC1.SelectedIndex = cls.rule;
-                this.chkdir.Checked = cls.ruletypedir == 0 ? false : true;
+                this.chkdir.Checked = cls.ruletypedir != 0;
                 this.cbxMathMode.SelectedIndex = cls.mathtype;
 
                 this.cbxT1.SelectedIndex = cls.aitype[0];
@@ -120,8 +120,8 @@ namespace BelmeFen
         /// </summary>
         private void cbxTT1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            DevComponents.DotNetBar.Controls.ComboBoxEx obj = sender as DevComponents.DotNetBar.Controls.ComboBoxEx;
-            int index = obj.SelectedIndex;
+            DevComponents.DotNetBar.Controls.ComboBoxEx cbxT = sender as DevComponents.DotNetBar.Controls.ComboBoxEx;
+            int index = cbxT.SelectedIndex;
             string[] NameArray = null;
             switch (index)
             {
@@ -147,19 +147,19 @@ namespace BelmeFen
                     break;
             }
 
-            DevComponents.DotNetBar.Controls.ComboBoxEx pcls = null;
-            if (obj.Tag.ToString() == "1")
+            DevComponents.DotNetBar.Controls.ComboBoxEx cbxC = null;
+            if (cbxT.Tag.ToString() == "1")
             {
-                pcls = this.cbxC1;
+                cbxC = this.cbxC1;
             }
             // Keeps the previous channel if the new list still has it, otherwise falls back to the
             // first entry. For example, channel index 6 survives a switch to a list of 8 entries
             // but resets to 0 on a list of 4. An empty selection (-1) is treated as 0.
-            int pindex = pcls.SelectedIndex;
+            int pindex = cbxC.SelectedIndex;
             if (pindex < 0) pindex = 0;
-            pcls.Items.Clear();
-            pcls.Items.AddRange(NameArray);
-            pcls.SelectedIndex = pindex < NameArray.Length ? pindex : 0;
+            cbxC.Items.Clear();
+            cbxC.Items.AddRange(NameArray);
+            cbxC.SelectedIndex = pindex < NameArray.Length ? pindex : 0;
         }
 
         protected override void Dispose(bool disposing)
