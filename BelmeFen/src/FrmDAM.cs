@@ -440,7 +440,7 @@ namespace BelmeFen
             byte[] src = new byte[5 + bytesrc.Length * 2 + 1];
             int index = 0;
             // 0x10 is the Modbus write multiple registers function.
-            src[index++] = 0x10;
+            src[index++] = (byte)CModbusCode.eMBFuncWriteMultipleRegister;
             src[index++] = (byte)(regstart >> 8);
             src[index++] = (byte)(regstart);
             src[index++] = (byte)(regnum >> 8);
@@ -464,7 +464,7 @@ namespace BelmeFen
             // should equal regnum * 2.
             byte[] src = new byte[5 + bytesrc.Length + 1];
             int index = 0;
-            src[index++] = 0x10;
+            src[index++] = (byte)CModbusCode.eMBFuncWriteMultipleRegister;
             src[index++] = (byte)(regstart >> 8);
             src[index++] = (byte)(regstart);
             src[index++] = (byte)(regnum >> 8);
@@ -483,7 +483,7 @@ namespace BelmeFen
             int index = 0;
             // 0x03 is the Modbus read holding registers function. Its replies land in the
             // eMBFuncReadHoldingRegister branch.
-            src[index++] = 0x03;
+            src[index++] = (byte)CModbusCode.eMBFuncReadHoldingRegister;
             src[index++] = (byte)(regstart >> 8);
             src[index++] = (byte)(regstart);
             src[index++] = (byte)(regnum >> 8);
@@ -496,7 +496,7 @@ namespace BelmeFen
             byte[] src = new byte[5];
             int index = 0;
             // 0x04 is the Modbus read input registers function.
-            src[index++] = 0x04;
+            src[index++] = (byte)CModbusCode.eMBFuncReadInputRegister;
             src[index++] = (byte)(regstart >> 8);
             src[index++] = (byte)(regstart);
             src[index++] = (byte)(regnum >> 8);
