@@ -258,9 +258,9 @@ namespace BelmeFen
                             //状态诊断，自动发送类型
                             txtai.Text = AO[0].ToString();
                             txtInverseTime.Text = AO[1].ToString();
-                            chkai.Checked = (AO[2] & 1) == 0 ? false : true;
-                            chkdi.Checked = (AO[2] & 2) == 0 ? false : true;
-                            chkdo.Checked = (AO[2] & 4) == 0 ? false : true;
+                            chkai.Checked = (AO[2] & 1) != 0;
+                            chkdi.Checked = (AO[2] & 2) != 0;
+                            chkdo.Checked = (AO[2] & 4) != 0;
                         }
                         break;
                     case "reg1010_1":
@@ -268,7 +268,7 @@ namespace BelmeFen
                         //DO工作记忆模式的开启和关闭
                         if (AO != null && AO.Length == 1)
                         {
-                            chkDOSave.Checked = AO[0] == 0xAA ? false : true;
+                            chkDOSave.Checked = AO[0] != 0xAA;
                         }
                         break;
                     default:
@@ -357,14 +357,14 @@ namespace BelmeFen
                             lblstatus3.Text = "读取定时回传成功";
                             txtai.Text = AO[0].ToString();
                             txtInverseTime.Text = AO[1].ToString();
-                            chkai.Checked = (AO[2] & 1) == 0 ? false : true;
-                            chkdi.Checked = (AO[2] & 2) == 0 ? false : true;
-                            chkdo.Checked = (AO[2] & 4) == 0 ? false : true;
+                            chkai.Checked = (AO[2] & 1) != 0;
+                            chkdi.Checked = (AO[2] & 2) != 0;
+                            chkdo.Checked = (AO[2] & 4) != 0;
                         }
                         else if (mbreg.regnum == 1)
                         {
                             lblstatus4.Text = "读取记忆功能成功";
-                            chkDOSave.Checked = AO[0] == 0xAA ? false : true;
+                            chkDOSave.Checked = AO[0] != 0xAA;
                         }
                     }
                     else if (mbreg.code == CModbusCode.eMBFuncWriteMultipleRegister)
