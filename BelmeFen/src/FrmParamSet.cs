@@ -67,19 +67,19 @@ namespace BelmeFen
 			{
 				return;
 			}
-			CLoraNodeInfo cloraNodeInfo = CEquipServer.equipinfo.SelectNode(unid);
-			if (cloraNodeInfo == null)
+			CLoraNodeInfo node = CEquipServer.equipinfo.SelectNode(unid);
+			if (node == null)
 			{
 				MessageBox.Show("请重新选择设备");
 				return;
 			}
 			// A device whose config was never read leaves the grid empty, so wconfig returns
 			// silently until rconfig fills it.
-			if (cloraNodeInfo.nodeconfig == null)
+			if (node.nodeconfig == null)
 			{
 				return;
 			}
-			this.advPropertyGrid1.SelectedObject = cloraNodeInfo.nodeconfig;
+			this.advPropertyGrid1.SelectedObject = node.nodeconfig;
 		}
 
 		private void ShowScreen(string opr, string unid, object msg)
@@ -101,12 +101,11 @@ namespace BelmeFen
 			// inside Invoke.
 			base.Invoke(new EventHandler(delegate(object e, EventArgs p)
 			{
-				string code = opr;
-				if (code != null)
+				if (opr != null)
 				{
-					if (!(code == "RConf"))
+					if (!(opr == "RConf"))
 					{
-						if (!(code == "WConf"))
+						if (!(opr == "WConf"))
 						{
 							return;
 						}
@@ -137,23 +136,21 @@ namespace BelmeFen
 
 		private void DealButtonCmd(string code)
 		{
-			CLoraMasterInfo localMaster = CEquipServer.equipinfo.LocalMaster;
-			CLoraNodeInfo cloraNodeInfo = CEquipServer.equipinfo.SelectNode(this.selUNID);
-			if (cloraNodeInfo == null)
+			CLoraNodeInfo node = CEquipServer.equipinfo.SelectNode(this.selUNID);
+			if (node == null)
 			{
 				MessageBox.Show("请重新选择设备");
 				return;
 			}
 			this.lblStatus.Text = "";
 			CEquipServer.equipinfo.selLoraUNID = this.selUNID;
-			CRFMsg crfmsg = new CRFMsg(cloraNodeInfo.area, cloraNodeInfo.addr, cloraNodeInfo.channel);
+			CRFMsg crfmsg = new CRFMsg(node.area, node.addr, node.channel);
 			string text = "";
-			string a;
-			if ((a = code) != null)
+			if (code != null)
 			{
-				if (!(a == "wconfig"))
+				if (!(code == "wconfig"))
 				{
-					if (!(a == "rconfig"))
+					if (!(code == "rconfig"))
 					{
 						return;
 					}
@@ -163,51 +160,51 @@ namespace BelmeFen
 				else
 				{
 					// The grid object's concrete type picks the serializer; any other type leaves
-					// array null and asks for a fresh read.
+					// data null and asks for a fresh read.
 					object selectedObject = this.advPropertyGrid1.SelectedObject;
 					if (selectedObject == null)
 					{
 						return;
 					}
-					byte[] array = null;
+					byte[] data = null;
 					if (selectedObject is CRFConfigPump)
 					{
-						array = (selectedObject as CRFConfigPump).ToByte();
+						data = (selectedObject as CRFConfigPump).ToByte();
 					}
 					else if (selectedObject is CRFConfigBiliPump)
 					{
-						array = (selectedObject as CRFConfigBiliPump).ToByte();
+						data = (selectedObject as CRFConfigBiliPump).ToByte();
 					}
 					else if (selectedObject is CRFConfigSensro)
 					{
-						array = (selectedObject as CRFConfigSensro).ToByte();
+						data = (selectedObject as CRFConfigSensro).ToByte();
 					}
 					else if (selectedObject is CRFConfigKTC)
 					{
-						array = (selectedObject as CRFConfigKTC).ToByte();
+						data = (selectedObject as CRFConfigKTC).ToByte();
 					}
 					else if (selectedObject is CRFConfigHome)
 					{
-						array = (selectedObject as CRFConfigHome).ToByte();
+						data = (selectedObject as CRFConfigHome).ToByte();
 					}
 					else if (selectedObject is CRFConfigDAM)
 					{
-						array = (selectedObject as CRFConfigDAM).ToByte();
+						data = (selectedObject as CRFConfigDAM).ToByte();
 					}
 					else if (selectedObject is CRFConfigPT)
 					{
-						array = (selectedObject as CRFConfigPT).ToByte();
+						data = (selectedObject as CRFConfigPT).ToByte();
 					}
-					if (array == null)
+					if (data == null)
 					{
 						MessageBox.Show("生成配置信息失败，请重新读取配置信息");
 						return;
 					}
-					crfmsg.Init_Conf_WRemote(array);
+					crfmsg.Init_Conf_WRemote(data);
 				}
 				// Sleeping devices need the message flagged so the queue can hold it for their
 				// wake window.
-				if (cloraNodeInfo.msgHeart.sleepType != eLoraSleep.不休眠)
+				if (node.msgHeart.sleepType != eLoraSleep.不休眠)
 				{
 					crfmsg.isSleep = true;
 				}
