@@ -136,7 +136,7 @@ namespace BelmeFen
         protected void btnProperty_Click(object sender, EventArgs e)
         {
             FrmProperty frm = new FrmProperty();
-            frm.eidtobject(title, zedGraphMain.GraphPane);
+            frm.editobject(title, zedGraphMain.GraphPane);
             frm.Show();
         }
 

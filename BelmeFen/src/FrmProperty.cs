@@ -28,7 +28,7 @@ namespace BelmeFen
         /// 编辑属性类型
         /// </summary>
         /// <param name="obj"></param>
-        public void eidtobject(string name, Object obj)
+        public void editobject(string name, Object obj)
         {
             // name is not used; only the object is shown in the grid.
             advPropertyGridMain.SelectedObject = obj;
