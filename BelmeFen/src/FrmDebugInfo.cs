@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
@@ -67,7 +66,7 @@ namespace BelmeFen
                     if (src2[i] == 0x00)
                         src2[i] = 0x5F;
                 }
-                dst.Append(Encoding.Default.GetString(src2.ToArray()));
+                dst.Append(Encoding.Default.GetString(src2));
             }
             string appendInfo = "";
             // With sent data hidden, entries get no timestamp, marker or line break, so they run
