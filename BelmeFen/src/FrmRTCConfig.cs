@@ -133,9 +133,9 @@ namespace BelmeFen
                     r.mode2 = new CRTCConfigMode2 { weeksel = week[0], hoursel1 = hours[0], hoursel2 = hours[1], hoursel3 = hours[2], minuter = ToNum(txt2_min, 0, 255), second = ToNum(txt2_sec, 0, 255) };
                     break;
                 case 3:
-                    int[] a = GetDateTime(dt3);
-                    int[] b = GetDateTime(dt3b);
-                    r.mode3 = new CRTCConfigMode3 { year = a[0], month = a[1], mday = a[2], hour = a[3], minuter = a[4], second = a[5], year2 = b[0], month2 = b[1], mday2 = b[2], hour2 = b[3], minuter2 = b[4], second2 = b[5] };
+                    int[] begin = GetDateTime(dt3);
+                    int[] end = GetDateTime(dt3b);
+                    r.mode3 = new CRTCConfigMode3 { year = begin[0], month = begin[1], mday = begin[2], hour = begin[3], minuter = begin[4], second = begin[5], year2 = end[0], month2 = end[1], mday2 = end[2], hour2 = end[3], minuter2 = end[4], second2 = end[5] };
                     // 区间模式没有动作，设备读回时动作也是 0
                     opr.oprmode = 0;
                     break;
