@@ -430,14 +430,14 @@ namespace BelmeFen
             CEquipServer.equipinfo.AddCRFMsg(msg);
         }
 
-        private void WriteLoraModbusAO(int regstart, int regnum, int[] bytesrc)
+        private void WriteLoraModbusAO(int regstart, int regnum, int[] values)
         {
             // Register numbers on this form start at 1, but the frame carries a 0-based address.
             // So 1001 is sent as 1000 (0x03E8, bytes 0x03 0xE8).
             regstart--;
             // This holds 6 header bytes (function code, start, count, byte count) plus 2 bytes per
             // value. Three values give 12 bytes.
-            byte[] src = new byte[5 + bytesrc.Length * 2 + 1];
+            byte[] src = new byte[5 + values.Length * 2 + 1];
             int index = 0;
             // 0x10 is the Modbus write multiple registers function.
             src[index++] = (byte)CModbusCode.eMBFuncWriteMultipleRegister;
@@ -448,7 +448,7 @@ namespace BelmeFen
             // The byte count is always regnum * 2, so callers must pass exactly regnum values or
             // the frame disagrees with itself.
             src[index++] = (byte)(regnum * 2);
-            foreach (var item in bytesrc)
+            foreach (var item in values)
             {
                 // Each value goes high byte first and only its low 16 bits are kept. 4357 becomes
                 // 0x11 0x05.
