@@ -173,10 +173,10 @@ namespace BelmeFen
                 // Files sit under UICustum beside the program, named by the chart title; save
                 // errors are silently ignored.
                 string path = AppDomain.CurrentDomain.BaseDirectory + "/UICustum/" + filename + ".xml";
-                string fle = Path.GetDirectoryName(path);
-                if (!Directory.Exists(fle))  //不存在，创建
+                string dir = Path.GetDirectoryName(path);
+                if (!Directory.Exists(dir))  //不存在，创建
                 {
-                    Directory.CreateDirectory(fle);
+                    Directory.CreateDirectory(dir);
                 }
                 chart.Serializer.Save(path);
             }

@@ -170,10 +170,10 @@ namespace BelmeFen
 
                     // The user may pick another folder, so its existence is checked again before
                     // writing.
-                    string fle = Path.GetDirectoryName(filepath);
-                    if (!Directory.Exists(fle))  //不存在，创建
+                    string dir = Path.GetDirectoryName(filepath);
+                    if (!Directory.Exists(dir))  //不存在，创建
                     {
-                        Directory.CreateDirectory(fle);
+                        Directory.CreateDirectory(dir);
                     }
 
                     File.WriteAllText(filepath, templete);
