@@ -68,7 +68,7 @@ namespace BelmeFen
                     {
                         if (cls.aivalue[i] > 0)
                         {
-                            cls.aivalue[i] = (short)(cls.aivalue[i] - 1);
+                            cls.aivalue[i] = cls.aivalue[i] - 1;
                         }
                         else
                         {
