@@ -16,11 +16,15 @@ namespace Tests
 {
     /// <summary>
     /// stubs/DeviceSim on a free loopback port, started once for the class.
+    /// The simulator answers at once, where a controller on its line takes milliseconds: each polled value
+    /// holds the engine 20 ms, so that the UI thread keeps up with its charts and Application.DoEvents returns.
     /// </summary>
     public sealed class DeviceSimRun : IDisposable
     {
         public readonly int port;
         readonly Process proc;
+        readonly CEquipDelegateEvent.ADCInfoDelegate paceAI = () => Thread.Sleep(20);
+        readonly CEquipDelegateEvent.PTInfoDelegate pacePT = () => Thread.Sleep(20);
 
         public DeviceSimRun()
         {
@@ -41,10 +45,14 @@ namespace Tests
                 try { new TcpClient("127.0.0.1", port).Close(); break; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
+            CEquipDelegateEvent.ADCInfoThread += paceAI;
+            CEquipDelegateEvent.PTInfoThread += pacePT;
         }
 
         public void Dispose()
         {
+            CEquipDelegateEvent.ADCInfoThread -= paceAI;
+            CEquipDelegateEvent.PTInfoThread -= pacePT;
             CEquipServer.command = "CLOSE";
             proc.Kill();
             proc.WaitForExit();
