@@ -23,8 +23,7 @@ namespace Tests
     {
         public readonly int port;
         readonly Process proc;
-        readonly CEquipDelegateEvent.ADCInfoDelegate paceAI = () => Thread.Sleep(20);
-        readonly CEquipDelegateEvent.PTInfoDelegate pacePT = () => Thread.Sleep(20);
+        static void Pace() => Thread.Sleep(20);
 
         public DeviceSimRun()
         {
@@ -45,14 +44,14 @@ namespace Tests
                 try { new TcpClient("127.0.0.1", port).Close(); break; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
-            CEquipDelegateEvent.ADCInfoThread += paceAI;
-            CEquipDelegateEvent.PTInfoThread += pacePT;
+            CEquipDelegateEvent.ADCInfoThread += Pace;
+            CEquipDelegateEvent.PTInfoThread += Pace;
         }
 
         public void Dispose()
         {
-            CEquipDelegateEvent.ADCInfoThread -= paceAI;
-            CEquipDelegateEvent.PTInfoThread -= pacePT;
+            CEquipDelegateEvent.ADCInfoThread -= Pace;
+            CEquipDelegateEvent.PTInfoThread -= Pace;
             CEquipServer.command = "CLOSE";
             proc.Kill();
             proc.WaitForExit();
